@@ -18,7 +18,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     // way; Id 0 cannot be told apart from an unset Id.
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
     }
     ItemProxy instance1 = instance.Item;
@@ -34,25 +34,25 @@ public sealed partial class ServerDataSerializer : TypeModel
     int num2 = instance.Probability;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
     }
     int num3 = instance.LevelMin;
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     int num4 = instance.LevelMax;
     if (num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     int num5 = instance.Count;
     if (num5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num5, writer);
     }
     // A false flag is never written, so a reader that defaults Relict to false gets the same value
@@ -60,7 +60,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     bool flag = instance.Relict;
     if (flag)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(flag, writer);
     }
     // Null and empty price tables both produce no bytes, so the reader cannot tell them apart; the
@@ -240,7 +240,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     int num1 = instance.Id;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
     }
     string str1 = instance.Title;
@@ -258,7 +258,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     int num2 = instance.Level;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
     }
     string str3 = instance.SchoolName;
@@ -295,7 +295,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     bool flag = instance.InMagicBook;
     if (flag)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(flag, writer);
     }
     string str6 = instance.UpdateId;
@@ -326,7 +326,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     int num4 = instance.Points;
     if (num4 == 0)
       return;
-    ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num4, writer);
   }
 
@@ -543,7 +543,7 @@ public sealed partial class ServerDataSerializer : TypeModel
     int num1 = instance.Id;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
     }
     string str = instance.Title;
@@ -555,19 +555,19 @@ public sealed partial class ServerDataSerializer : TypeModel
     int num2 = instance.LocationBot01;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
     }
     int num3 = instance.LocationBot02;
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     int num4 = instance.LocationBot03;
     if (num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     // Each phrase becomes its own field-6 record, keeping list order on the wire; two phrases

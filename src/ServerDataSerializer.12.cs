@@ -839,28 +839,28 @@ public sealed partial class ServerDataSerializer : TypeModel {
                 // without a case here makes writing it throw.
                 switch(x)
                 {
-                    case global::ServerData.Slot.TypeE.Primary: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Primary, writer); break;
-                    case global::ServerData.Slot.TypeE.Secondary: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Secondary, writer); break;
-                    case global::ServerData.Slot.TypeE.Launcher1: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Launcher1, writer); break;
-                    case global::ServerData.Slot.TypeE.Launcher2: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Launcher2, writer); break;
-                    case global::ServerData.Slot.TypeE.Launcher3: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Launcher3, writer); break;
-                    case global::ServerData.Slot.TypeE.Device1: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Device1, writer); break;
-                    case global::ServerData.Slot.TypeE.Device2: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Device2, writer); break;
-                    case global::ServerData.Slot.TypeE.Device3: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Device3, writer); break;
-                    case global::ServerData.Slot.TypeE.Device4: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Device4, writer); break;
-                    case global::ServerData.Slot.TypeE.BattleItem1: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.BattleItem1, writer); break;
-                    case global::ServerData.Slot.TypeE.BattleItem2: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.BattleItem2, writer); break;
-                    case global::ServerData.Slot.TypeE.BattleItem3: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.BattleItem3, writer); break;
-                    case global::ServerData.Slot.TypeE.CharmSlot1: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.CharmSlot1, writer); break;
-                    case global::ServerData.Slot.TypeE.CharmSlot2: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.CharmSlot2, writer); break;
-                    case global::ServerData.Slot.TypeE.CharmSlot3: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.CharmSlot3, writer); break;
-                    case global::ServerData.Slot.TypeE.CharmSlot4: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.CharmSlot4, writer); break;
-                    case global::ServerData.Slot.TypeE.EnergyArmorSlot1: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.EnergyArmorSlot1, writer); break;
-                    case global::ServerData.Slot.TypeE.EnergyArmorSlot2: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.EnergyArmorSlot2, writer); break;
-                    case global::ServerData.Slot.TypeE.TemporaryItems: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TemporaryItems, writer); break;
-                    case global::ServerData.Slot.TypeE.ExpItem: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.ExpItem, writer); break;
-                    case global::ServerData.Slot.TypeE.RareItem: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.RareItem, writer); break;
-                    case global::ServerData.Slot.TypeE.Buffs: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.Buffs, writer); break;
+                    case global::ServerData.Slot.TypeE.HELM: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.HELM, writer); break;
+                    case global::ServerData.Slot.TypeE.BODY: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.BODY, writer); break;
+                    case global::ServerData.Slot.TypeE.PANTS: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.PANTS, writer); break;
+                    case global::ServerData.Slot.TypeE.BOOTS: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.BOOTS, writer); break;
+                    case global::ServerData.Slot.TypeE.GLOVES: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.GLOVES, writer); break;
+                    case global::ServerData.Slot.TypeE.ARM: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.ARM, writer); break;
+                    case global::ServerData.Slot.TypeE.AMULET: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.AMULET, writer); break;
+                    case global::ServerData.Slot.TypeE.RING: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.RING, writer); break;
+                    case global::ServerData.Slot.TypeE.LEFT_HAND: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.LEFT_HAND, writer); break;
+                    case global::ServerData.Slot.TypeE.RIGHT_HAND: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.RIGHT_HAND, writer); break;
+                    case global::ServerData.Slot.TypeE.TATTOO_L: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TATTOO_L, writer); break;
+                    case global::ServerData.Slot.TypeE.TATTOO_H: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TATTOO_H, writer); break;
+                    case global::ServerData.Slot.TypeE.TATTOO_GLOVES: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TATTOO_GLOVES, writer); break;
+                    case global::ServerData.Slot.TypeE.TATTOO_R: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TATTOO_R, writer); break;
+                    case global::ServerData.Slot.TypeE.TATTOO_B: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TATTOO_B, writer); break;
+                    case global::ServerData.Slot.TypeE.TATTOO_P: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TATTOO_P, writer); break;
+                    case global::ServerData.Slot.TypeE.BUFF: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.BUFF, writer); break;
+                    case global::ServerData.Slot.TypeE.TALISMAN: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.TALISMAN, writer); break;
+                    case global::ServerData.Slot.TypeE.SOUL_BUFF_1: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.SOUL_BUFF_1, writer); break;
+                    case global::ServerData.Slot.TypeE.SOUL_BUFF_2: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.SOUL_BUFF_2, writer); break;
+                    case global::ServerData.Slot.TypeE.SOUL_BUFF_3: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.SOUL_BUFF_3, writer); break;
+                    case global::ServerData.Slot.TypeE.SOUL_BUFF_4: ProtoWriter.WriteInt32((int)global::ServerData.Slot.TypeE.SOUL_BUFF_4, writer); break;
                     // A value outside the listed members, for example one cast from an int, throws
                     // rather than putting an unknown number on the wire.
                     default: ProtoWriter.ThrowEnumException(writer, val); break;

@@ -1,6 +1,6 @@
 public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel
 {
-    internal static object _48(object value, ProtoBuf.ProtoReader source)
+    internal static object ReadSlotType(object value, ProtoBuf.ProtoReader source)
     {
         // Null cannot be unboxed to an enum, so reading then starts from the zero default instead.
         if (value != null)
@@ -10,7 +10,7 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel
         return Read(new ServerData.Slot.TypeE(), source);
     }
 
-    internal static object _49(object value, ProtoBuf.ProtoReader source)
+    internal static object ReadSkillType(object value, ProtoBuf.ProtoReader source)
     {
         if (value != null)
         {

@@ -195,11 +195,11 @@ public sealed partial class ServerDataSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 switch (item)
                 {
-                    case MagicTypeE.Lightning: ProtoWriter.WriteInt32((int)(0), writer); break;
-                    case MagicTypeE.Poison: ProtoWriter.WriteInt32((int)(1), writer); break;
-                    case MagicTypeE.Ice: ProtoWriter.WriteInt32((int)(2), writer); break;
-                    case MagicTypeE.Light: ProtoWriter.WriteInt32((int)(3), writer); break;
-                    case MagicTypeE.Shame: ProtoWriter.WriteInt32((int)(4), writer); break;
+                    case MagicTypeE.ATTACK: ProtoWriter.WriteInt32((int)(0), writer); break;
+                    case MagicTypeE.BUFF: ProtoWriter.WriteInt32((int)(1), writer); break;
+                    case MagicTypeE.DEBUFF: ProtoWriter.WriteInt32((int)(2), writer); break;
+                    case MagicTypeE.HEAL: ProtoWriter.WriteInt32((int)(3), writer); break;
+                    case MagicTypeE.REINCARNATION: ProtoWriter.WriteInt32((int)(4), writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, item); break;
                 }
             }
@@ -273,8 +273,8 @@ public sealed partial class ServerDataSerializer : TypeModel
                     MagicTypeE[] orig, tmp;
                     orig = value._magicImmunity;
                     System.Collections.Generic.List<MagicTypeE> lst = new System.Collections.Generic.List<MagicTypeE>();
-                    if (reader.WireType != WireType.String) { int field = reader.FieldNumber; do { int raw = reader.ReadInt32(); switch (raw) { case (int)(0): lst.Add(MagicTypeE.Lightning); break; case (int)(1): lst.Add(MagicTypeE.Poison); break; case (int)(2): lst.Add(MagicTypeE.Ice); break; case (int)(3): lst.Add(MagicTypeE.Light); break; case (int)(4): lst.Add(MagicTypeE.Shame); break; default: reader.ThrowEnumException(typeof(MagicTypeE), raw); break; } } while (reader.TryReadFieldHeader(field)); }
-                    else { SubItemToken token = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Variant, reader)) { int raw = reader.ReadInt32(); switch (raw) { case (int)(0): lst.Add(MagicTypeE.Lightning); break; case (int)(1): lst.Add(MagicTypeE.Poison); break; case (int)(2): lst.Add(MagicTypeE.Ice); break; case (int)(3): lst.Add(MagicTypeE.Light); break; case (int)(4): lst.Add(MagicTypeE.Shame); break; default: reader.ThrowEnumException(typeof(MagicTypeE), raw); break; } } ProtoReader.EndSubItem(token, reader); }
+                    if (reader.WireType != WireType.String) { int field = reader.FieldNumber; do { int raw = reader.ReadInt32(); switch (raw) { case (int)(0): lst.Add(MagicTypeE.ATTACK); break; case (int)(1): lst.Add(MagicTypeE.BUFF); break; case (int)(2): lst.Add(MagicTypeE.DEBUFF); break; case (int)(3): lst.Add(MagicTypeE.HEAL); break; case (int)(4): lst.Add(MagicTypeE.REINCARNATION); break; default: reader.ThrowEnumException(typeof(MagicTypeE), raw); break; } } while (reader.TryReadFieldHeader(field)); }
+                    else { SubItemToken token = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Variant, reader)) { int raw = reader.ReadInt32(); switch (raw) { case (int)(0): lst.Add(MagicTypeE.ATTACK); break; case (int)(1): lst.Add(MagicTypeE.BUFF); break; case (int)(2): lst.Add(MagicTypeE.DEBUFF); break; case (int)(3): lst.Add(MagicTypeE.HEAL); break; case (int)(4): lst.Add(MagicTypeE.REINCARNATION); break; default: reader.ThrowEnumException(typeof(MagicTypeE), raw); break; } } ProtoReader.EndSubItem(token, reader); }
                     tmp = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(orig ?? System.Linq.Enumerable.Empty<MagicTypeE>(), lst) ?? System.Linq.Enumerable.Empty<MagicTypeE>());
                     if (tmp != null) value._magicImmunity = tmp;
                 }

@@ -19,19 +19,19 @@ public sealed partial class ServerDataSerializer : TypeModel
     int id1 = obj.Id;
     if (id1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(id1, writer);
     }
     int mapId = obj.MapId;
     if (mapId != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mapId, writer);
     }
     int mapModel = obj.MapModel;
     if (mapModel != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mapModel, writer);
     }
     string title = obj.Title;
@@ -111,67 +111,67 @@ public sealed partial class ServerDataSerializer : TypeModel
     int respawnPeriodSeconds = obj.RespawnPeriodSeconds;
     if (respawnPeriodSeconds != 0)
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteInt32(respawnPeriodSeconds, writer);
     }
     int respawnProbability = obj.RespawnProbability;
     if (respawnProbability != 0)
     {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteInt32(respawnProbability, writer);
     }
     int respawnMax = obj.RespawnMax;
     if (respawnMax != 0)
     {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
       ProtoWriter.WriteInt32(respawnMax, writer);
     }
     int respawnKill = obj.RespawnKill;
     if (respawnKill != 0)
     {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
       ProtoWriter.WriteInt32(respawnKill, writer);
     }
     int periodSeconds = obj.RespawnKillPeriodSeconds;
     if (periodSeconds != 0)
     {
-      ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
       ProtoWriter.WriteInt32(periodSeconds, writer);
     }
     int populationPeriodSeconds = obj.PopulationPeriodSeconds;
     if (populationPeriodSeconds != 0)
     {
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
       ProtoWriter.WriteInt32(populationPeriodSeconds, writer);
     }
     int populationPointsUp = obj.PopulationPointsUp;
     if (populationPointsUp != 0)
     {
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
       ProtoWriter.WriteInt32(populationPointsUp, writer);
     }
     int populationMax = obj.PopulationMax;
     if (populationMax != 0)
     {
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
       ProtoWriter.WriteInt32(populationMax, writer);
     }
     int moneyMax = obj.MoneyMax;
     if (moneyMax != 0)
     {
-      ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
       ProtoWriter.WriteInt32(moneyMax, writer);
     }
     int moneyPeriod = obj.MoneyPeriod;
     if (moneyPeriod != 0)
     {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
       ProtoWriter.WriteInt32(moneyPeriod, writer);
     }
     int moneyPerPerson = obj.MoneyPerPerson;
     if (moneyPerPerson != 0)
     {
-      ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
       ProtoWriter.WriteInt32(moneyPerPerson, writer);
     }
     // Recursive: the prerequisite location is written in full, with its own OpenAfter chain. A
@@ -198,13 +198,13 @@ public sealed partial class ServerDataSerializer : TypeModel
     // false.
     if (isMiniBoss)
     {
-      ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isMiniBoss, writer);
     }
     bool isAltPath = obj.IsAltPath;
     if (isAltPath)
     {
-      ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isAltPath, writer);
     }
     BonusProxy bonus = obj.Bonus;
@@ -255,13 +255,13 @@ public sealed partial class ServerDataSerializer : TypeModel
     bool elfs = obj.Elfs;
     if (elfs)
     {
-      ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(elfs, writer);
     }
     bool isCave = obj.IsCave;
     if (isCave)
     {
-      ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isCave, writer);
     }
     string caveName = obj.CaveName;

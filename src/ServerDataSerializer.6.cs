@@ -541,7 +541,7 @@ public sealed partial class ServerDataSerializer : TypeModel {
 		}
 		int num = obj.Id;
 		if (num != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string title = obj.Title;
@@ -561,12 +561,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 		}
 		int @class = obj.Class;
 		if (@class != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(@class, dest);
 		}
 		int sex = obj.Sex;
 		if (sex != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(sex, dest);
 		}
 		string cloth = obj.Cloth;
@@ -641,7 +641,7 @@ public sealed partial class ServerDataSerializer : TypeModel {
 		// readers, only the numbers do.
 		int skillsPoints = obj.SkillsPoints;
 		if (skillsPoints != 0) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(skillsPoints, dest);
 		}
 	}

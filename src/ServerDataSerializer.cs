@@ -97,7 +97,7 @@ typeof(ServerData.Skill.TypeE)
 		// as version 0, so the two cases cannot be told apart.
 		if (version != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(version, b);
 		}
 		List<Assets.Plugins.GameCode.Data.AchievementProxy> achievementsData = a.AchievementsData;

@@ -3,8 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ServerData;
 
-namespace Assets.Plugins.GameCode.Data
-{
     public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -477,4 +475,3 @@ namespace Assets.Plugins.GameCode.Data
             return instance;
         }
     }
-}
