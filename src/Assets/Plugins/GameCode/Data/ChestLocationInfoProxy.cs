@@ -1,0 +1,8 @@
+namespace Assets.Plugins.GameCode.Data
+{
+    public class ChestLocationInfoProxy
+    {
+        public ChestProxy Chest;
+        public int Prob;
+    }
+}

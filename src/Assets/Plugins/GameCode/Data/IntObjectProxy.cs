@@ -1,0 +1,7 @@
+namespace Assets.Plugins.GameCode.Data
+{
+    public class IntObjectProxy : ObjectProxy
+    {
+        public int Payload;
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Plugins.GameCode.Data
+{
+    public class ObjectProxy
+    {
+    }
+}

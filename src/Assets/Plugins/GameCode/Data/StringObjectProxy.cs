@@ -1,0 +1,7 @@
+namespace Assets.Plugins.GameCode.Data
+{
+    public class StringObjectProxy : ObjectProxy
+    {
+        public string Payload;
+    }
+}

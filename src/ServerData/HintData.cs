@@ -1,0 +1,8 @@
+namespace ServerData
+{
+    public struct HintData
+    {
+        public string Name;
+        public string Text;
+    }
+}

@@ -1,0 +1,11 @@
+namespace ServerData
+{
+    public class LevelData
+    {
+        public int Id;
+        public string Title;
+        public int Level;
+        public int SkillPoints;
+        public int Exp;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ServerData
+{
+    public struct MobRespProb
+    {
+        public int Count;
+        public int Prob;
+    }
+}

@@ -1,0 +1,9 @@
+namespace ServerData
+{
+    public class MoneyType
+    {
+        public int Id;
+        public string Title;
+        public int Code;
+    }
+}

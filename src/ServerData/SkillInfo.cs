@@ -1,0 +1,9 @@
+namespace ServerData
+{
+    public class SkillInfo
+    {
+        public Skill Skill;
+        public int Min;
+        public int Max;
+    }
+}
