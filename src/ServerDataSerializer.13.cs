@@ -148,25 +148,16 @@ public sealed partial class ServerDataSerializer : TypeModel
 
     private static ServerData.Slot.TypeE Read(ServerData.Slot.TypeE slotType, ProtoReader reader)
     {
-        int field;
-        // If field 1 repeats, the last value wins. If it is absent, the value passed in is
-        // returned unchanged.
-        while ((field = reader.ReadFieldHeader()) > 0)
+        // protobuf-net reads the field-1 header of a top-level enum itself before it calls this
+        // reader, so the value follows directly.
+        int value = reader.ReadInt32();
+        if (!IsSlotType(value))
         {
-            if (field == 1)
-            {
-                int value = reader.ReadInt32();
-                if (!IsSlotType(value))
-                {
-                    // An out-of-range value throws before the cast, so an undefined enum value is
-                    // never returned.
-                    reader.ThrowEnumException(typeof(ServerData.Slot.TypeE), value);
-                }
-                slotType = (ServerData.Slot.TypeE)value;
-                continue;
-            }
-            reader.SkipField();
+            // An out-of-range value throws before the cast, so an undefined enum value is
+            // never returned.
+            reader.ThrowEnumException(typeof(ServerData.Slot.TypeE), value);
         }
+        slotType = (ServerData.Slot.TypeE)value;
         return slotType;
     }
 
@@ -178,18 +169,8 @@ public sealed partial class ServerDataSerializer : TypeModel
 
     private static ServerData.Skill.TypeE Read(ServerData.Skill.TypeE skillType, ProtoReader reader)
     {
-        int field;
-        // Same rules as the slot-type reader: the last field 1 wins, other fields are skipped, and
-        // with no field 1 the value passed in is returned.
-        while ((field = reader.ReadFieldHeader()) > 0)
-        {
-            if (field == 1)
-            {
-                skillType = ReadSkillTypeValue(reader);
-                continue;
-            }
-            reader.SkipField();
-        }
+        // As with the slot type, protobuf-net has already read the field-1 header.
+        skillType = ReadSkillTypeValue(reader);
         return skillType;
     }
 

@@ -325,39 +325,25 @@ public sealed partial class ServerDataSerializer : global::ProtoBuf.Meta.TypeMod
         }
     }
     /// <summary>
-    /// Reads a MagicTypeE. An empty message returns the instance passed in, unchanged, not the enum
-    /// default.
+    /// Reads a MagicTypeE. protobuf-net reads the field-1 header of a top-level enum itself before
+    /// it calls this reader, so the value follows directly.
     /// </summary>
     private static global::MagicTypeE Read(global::MagicTypeE instance, global::ProtoBuf.ProtoReader source)
     {
-        // Reset to default and written back each time field 1 appears, so with repeats the last
-        // occurrence wins.
         global::MagicTypeE num = default(global::MagicTypeE);
-        int idx;
-        while ((idx = source.ReadFieldHeader()) > 0)
+        int raw = source.ReadInt32();
+        switch (raw)
         {
-            switch (idx)
-            {
-                case 1:
-                    int raw = source.ReadInt32();
-                    switch (raw)
-                    {
-                        // Wire 0 to 4 map to ATTACK, BUFF, DEBUFF, HEAL and REINCARNATION in that
-                        // order; any other number throws.
-                        case 0: num = global::MagicTypeE.ATTACK; break;
-                        case 1: num = global::MagicTypeE.BUFF; break;
-                        case 2: num = global::MagicTypeE.DEBUFF; break;
-                        case 3: num = global::MagicTypeE.HEAL; break;
-                        case 4: num = global::MagicTypeE.REINCARNATION; break;
-                        default: source.ThrowEnumException(typeof(global::MagicTypeE), raw); break;
-                    }
-                    instance = num;
-                    break;
-                default:
-                    source.SkipField();
-                    break;
-            }
+            // Wire 0 to 4 map to ATTACK, BUFF, DEBUFF, HEAL and REINCARNATION in that
+            // order; any other number throws.
+            case 0: num = global::MagicTypeE.ATTACK; break;
+            case 1: num = global::MagicTypeE.BUFF; break;
+            case 2: num = global::MagicTypeE.DEBUFF; break;
+            case 3: num = global::MagicTypeE.HEAL; break;
+            case 4: num = global::MagicTypeE.REINCARNATION; break;
+            default: source.ThrowEnumException(typeof(global::MagicTypeE), raw); break;
         }
+        instance = num;
         return instance;
     }
 
