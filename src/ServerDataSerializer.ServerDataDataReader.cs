@@ -30,15 +30,15 @@ using ServerData;
                     // Achievements come as repeated length-prefixed AchievementProxy sub-messages
                     // under field 10.
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var achievementsDataServerDataDataCounter = instance.AchievementsData;
-                    var achievementsDataServerDataDataLocal = achievementsDataServerDataDataCounter;
+                    var achievements = instance.AchievementsData;
+                    var originalAchievements = achievements;
 	           		// A list is only created when the property is null; a list already present
 	           		// keeps its earlier entries and new ones are added after them.
-	           		if(achievementsDataServerDataDataCounter == null) achievementsDataServerDataDataCounter = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.AchievementProxy>();
+	           		if(achievements == null) achievements = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.AchievementProxy>();
                     // The field number is captured before the loop so TryReadFieldHeader only
                     // consumes the next header when it repeats this same field; for 3 achievements
                     // in a row this loop runs 3 times and reads only one header per item.
-                    int achievementsDataFieldNumberServerDataData = source.FieldNumber; 
+                    int achievementsFieldNumber = source.FieldNumber; 
                     do 
                     { 
                         // Every element is length-prefixed, so StartSubItem limits the nested Read
@@ -51,412 +51,409 @@ using ServerData;
                         // append to the existing list instead of replacing it.
                         var item = Read((Assets.Plugins.GameCode.Data.AchievementProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        achievementsDataServerDataDataCounter.Add(item);
-                    } while (source.TryReadFieldHeader(achievementsDataFieldNumberServerDataData));
+                        achievements.Add(item);
+                    } while (source.TryReadFieldHeader(achievementsFieldNumber));
                     // The property is only assigned when a new list was created; an existing list
                     // has been added to in place, so setting it again is not needed.
-                    if (achievementsDataServerDataDataLocal != achievementsDataServerDataDataCounter) instance.AchievementsData = achievementsDataServerDataDataCounter;
+                    if (originalAchievements != achievements) instance.AchievementsData = achievements;
                     break;
                 case 20:
                 	if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                	var bankItemsServerDataDataCounter = instance.BankItems;
-                	var bankItemsServerDataDataLocal = bankItemsServerDataDataCounter;
+                	var bankItems = instance.BankItems;
+                	var originalBankItems = bankItems;
                 	// The same append-or-create pattern as the achievements list, for bank items
                 	// of type ServerData.BankItem.
-                	if(bankItemsServerDataDataCounter == null) bankItemsServerDataDataCounter = new System.Collections.Generic.List<ServerData.BankItem>();
-                	int bankItemsFieldNumberServerDataData = source.FieldNumber; 
+                	if(bankItems == null) bankItems = new System.Collections.Generic.List<ServerData.BankItem>();
+                	int bankItemsFieldNumber = source.FieldNumber; 
                 	do 
                 	{ 
                 		var subItemToken = ProtoReader.StartSubItem(source);
                 		var item = Read((ServerData.BankItem)null, source);
                 		ProtoReader.EndSubItem(subItemToken, source);
-                		bankItemsServerDataDataCounter.Add(item);
-                	} while (source.TryReadFieldHeader(bankItemsFieldNumberServerDataData));
-                	if (bankItemsServerDataDataLocal != bankItemsServerDataDataCounter) instance.BankItems = bankItemsServerDataDataCounter;
+                		bankItems.Add(item);
+                	} while (source.TryReadFieldHeader(bankItemsFieldNumber));
+                	if (originalBankItems != bankItems) instance.BankItems = bankItems;
                 	break;
                 case 30: // (ServerData.BattleParams)
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
                     // A single nested message, not a list: the current value is passed in so
                     // fields inside the sub-message are merged into it, and a second occurrence of
                     // field 30 updates the same object rather than replacing it.
-                    var battleParamsMathServerDataDataIEnt = instance.BattleMathParamsData;
-                    var battleParamsMathServerDataDataIHat = ProtoReader.StartSubItem(source);
-                    ServerData.BattleParams battleParamsMathServerDataDataIRab = Read(battleParamsMathServerDataDataIEnt, source);
-            		ProtoReader.EndSubItem(battleParamsMathServerDataDataIHat, source);
+                    var battleParams = instance.BattleMathParamsData;
+                    var battleParamsToken = ProtoReader.StartSubItem(source);
+                    ServerData.BattleParams readBattleParams = Read(battleParams, source);
+            		ProtoReader.EndSubItem(battleParamsToken, source);
                     // The nested Read returns the merged or newly created object; it is only
                     // stored when non-null so an existing value is not cleared.
-                    if (battleParamsMathServerDataDataIRab != null) instance.BattleMathParamsData = battleParamsMathServerDataDataIRab;
+                    if (readBattleParams != null) instance.BattleMathParamsData = readBattleParams;
                     break;
                 case 40:
                     if (instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var bonusesDataServerDataDataCounter = instance.BonusesData;
-                    var bonusesDataServerDataDataLocal = bonusesDataServerDataDataCounter;
-	           		if(bonusesDataServerDataDataCounter == null) bonusesDataServerDataDataCounter = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BonusProxy>();
-                    int bonusesDataFieldNumberServerDataData = source.FieldNumber; 
+                    var bonuses = instance.BonusesData;
+                    var originalBonuses = bonuses;
+	           		if(bonuses == null) bonuses = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BonusProxy>();
+                    int bonusesFieldNumber = source.FieldNumber; 
                     do 
                     { 
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.BonusProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        bonusesDataServerDataDataCounter.Add(item);
-                    } while (source.TryReadFieldHeader(bonusesDataFieldNumberServerDataData));
-                    if (bonusesDataServerDataDataLocal != bonusesDataServerDataDataCounter) instance.BonusesData = bonusesDataServerDataDataCounter;
+                        bonuses.Add(item);
+                    } while (source.TryReadFieldHeader(bonusesFieldNumber));
+                    if (originalBonuses != bonuses) instance.BonusesData = bonuses;
                     break;
                 case 50:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
                     // Field 50 fills BossLevelsData with BotLevelProxy elements, the same element
                     // type as field 60, but into a separate list.
-                    var countersOfWorldServerDataDataCounter = instance.BossLevelsData;
-                    var countersOfWorldServerDataDataLocal = countersOfWorldServerDataDataCounter;
-	           		if(countersOfWorldServerDataDataCounter == null) countersOfWorldServerDataDataCounter = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BotLevelProxy>();
-                    int bossLevelsDataFieldNumberServerDataData = source.FieldNumber; 
+                    var bossLevels = instance.BossLevelsData;
+                    var originalBossLevels = bossLevels;
+	           		if(bossLevels == null) bossLevels = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BotLevelProxy>();
+                    int bossLevelsFieldNumber = source.FieldNumber; 
                     do 
                     { 
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.BotLevelProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        countersOfWorldServerDataDataCounter.Add(item);
-                    } while (source.TryReadFieldHeader(bossLevelsDataFieldNumberServerDataData));
-                    if (countersOfWorldServerDataDataLocal != countersOfWorldServerDataDataCounter) instance.BossLevelsData = countersOfWorldServerDataDataCounter;
+                        bossLevels.Add(item);
+                    } while (source.TryReadFieldHeader(bossLevelsFieldNumber));
+                    if (originalBossLevels != bossLevels) instance.BossLevelsData = bossLevels;
                     break;
                 case 60:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
                     // Field 60 reads the same BotLevelProxy type as field 50 but stores the items
                     // in BotLevelsData.
-                    var botLevelsDataServerDataDataCounter = instance.BotLevelsData;
-                    var botLevelsDataServerDataDataLocal = botLevelsDataServerDataDataCounter;
-	           		if(botLevelsDataServerDataDataCounter == null) botLevelsDataServerDataDataCounter = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BotLevelProxy>();
-                    int botLevelsFieldNumberServerDataData = source.FieldNumber; 
+                    var botLevels = instance.BotLevelsData;
+                    var originalBotLevels = botLevels;
+	           		if(botLevels == null) botLevels = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BotLevelProxy>();
+                    int botLevelsFieldNumber = source.FieldNumber; 
                     do 
                     { 
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.BotLevelProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        botLevelsDataServerDataDataCounter.Add(item);
-                    } while (source.TryReadFieldHeader(botLevelsFieldNumberServerDataData));
-                    if (botLevelsDataServerDataDataLocal != botLevelsDataServerDataDataCounter) instance.BotLevelsData = botLevelsDataServerDataDataCounter;
+                        botLevels.Add(item);
+                    } while (source.TryReadFieldHeader(botLevelsFieldNumber));
+                    if (originalBotLevels != botLevels) instance.BotLevelsData = botLevels;
                     break;
                 case 70:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var botsServerDataCounter = instance.Bots;
-                    var botsServerDataLocal = botsServerDataCounter;
-	           		if(botsServerDataCounter == null) botsServerDataCounter = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BotInfoProxy>();
-                    int botsFieldNumberServerData = source.FieldNumber; 
+                    var bots = instance.Bots;
+                    var originalBots = bots;
+	           		if(bots == null) bots = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.BotInfoProxy>();
+                    int botsFieldNumber = source.FieldNumber; 
                     do 
                     { 
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.BotInfoProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        botsServerDataCounter.Add(item);
-                    } while (source.TryReadFieldHeader(botsFieldNumberServerData));
-                    if (botsServerDataLocal != botsServerDataCounter) instance.Bots = botsServerDataCounter;
+                        bots.Add(item);
+                    } while (source.TryReadFieldHeader(botsFieldNumber));
+                    if (originalBots != bots) instance.Bots = bots;
                     break;
                 case 80:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var chestsDataServerDataDataCounter = instance.ChestsData;
-                    var chestsDataServerDataDataLocal = chestsDataServerDataDataCounter;
-	           		if(chestsDataServerDataDataCounter == null) chestsDataServerDataDataCounter = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ChestProxy>();
-                    int chestsDataFieldNumberServerDataData = source.FieldNumber; 
+                    var chests = instance.ChestsData;
+                    var originalChests = chests;
+	           		if(chests == null) chests = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ChestProxy>();
+                    int chestsFieldNumber = source.FieldNumber; 
                     do 
                     { 
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.ChestProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        chestsDataServerDataDataCounter.Add(item);
-                    } while (source.TryReadFieldHeader(chestsDataFieldNumberServerDataData));
-                    if (chestsDataServerDataDataLocal != chestsDataServerDataDataCounter) instance.ChestsData = chestsDataServerDataDataCounter;
+                        chests.Add(item);
+                    } while (source.TryReadFieldHeader(chestsFieldNumber));
+                    if (originalChests != chests) instance.ChestsData = chests;
                     break;
                 case 90:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
                     // Colours follow the same pattern; the second local keeps the original
                     // reference so the check at the end can tell whether a new list was made.
-                    var colorsServerDataLocal = instance.ColorsData;
-                    var colorsServerDataLocalProps = colorsServerDataLocal;
-                    if (colorsServerDataLocal == null) colorsServerDataLocal = new System.Collections.Generic.List<ServerData.ServerColor>();
-                    int colorsFieldNumberLocal = source.FieldNumber;
+                    var colors = instance.ColorsData;
+                    var originalColors = colors;
+                    if (colors == null) colors = new System.Collections.Generic.List<ServerData.ServerColor>();
+                    int colorsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.ServerColor)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        colorsServerDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(colorsFieldNumberLocal));
-                    if (colorsServerDataLocalProps != colorsServerDataLocal) instance.ColorsData = colorsServerDataLocal;
+                        colors.Add(item);
+                    } while (source.TryReadFieldHeader(colorsFieldNumber));
+                    if (originalColors != colors) instance.ColorsData = colors;
                     break;
                 case 100:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var conditionsDataServerDataLocal = instance.ConditionsData;
-                    var conditionsDataServerDataLocalProps = conditionsDataServerDataLocal;
-                    if (conditionsDataServerDataLocal == null) conditionsDataServerDataLocal = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ConditionProxy>();
-                    int conditionsFieldNumberServerDataData = source.FieldNumber;
+                    var conditions = instance.ConditionsData;
+                    var originalConditions = conditions;
+                    if (conditions == null) conditions = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ConditionProxy>();
+                    int conditionsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.ConditionProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        conditionsDataServerDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(conditionsFieldNumberServerDataData));
-                    if (conditionsDataServerDataLocalProps != conditionsDataServerDataLocal) instance.ConditionsData = conditionsDataServerDataLocal;
+                        conditions.Add(item);
+                    } while (source.TryReadFieldHeader(conditionsFieldNumber));
+                    if (originalConditions != conditions) instance.ConditionsData = conditions;
                     break;
                 case 110:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var dialogsDataServerDataDataLocal = instance.StorylineDialogsData;
-                    var dialogsDataServerDataDataLocalProps = dialogsDataServerDataDataLocal;
-                    if (dialogsDataServerDataDataLocal == null) dialogsDataServerDataDataLocal = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.StorylineDialogProxy>();
-                    int dialogsFieldNumberServerDataData = source.FieldNumber;
+                    var storylineDialogs = instance.StorylineDialogsData;
+                    var originalStorylineDialogs = storylineDialogs;
+                    if (storylineDialogs == null) storylineDialogs = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.StorylineDialogProxy>();
+                    int storylineDialogsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.StorylineDialogProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        dialogsDataServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(dialogsFieldNumberServerDataData));
-                    if (dialogsDataServerDataDataLocalProps != dialogsDataServerDataDataLocal) instance.StorylineDialogsData = dialogsDataServerDataDataLocal;
+                        storylineDialogs.Add(item);
+                    } while (source.TryReadFieldHeader(storylineDialogsFieldNumber));
+                    if (originalStorylineDialogs != storylineDialogs) instance.StorylineDialogsData = storylineDialogs;
                     break;
                 case 120:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var fatalitiesServerDataDataLocal = instance.FatalitiesData;
-                    var fatalitiesServerDataDataLocalProps = fatalitiesServerDataDataLocal;
-                    if (fatalitiesServerDataDataLocal == null) fatalitiesServerDataDataLocal = new System.Collections.Generic.List<ServerData.Fatality>();
-                    int fatalitiesFieldNumberServerDataData = source.FieldNumber;
+                    var fatalities = instance.FatalitiesData;
+                    var originalFatalities = fatalities;
+                    if (fatalities == null) fatalities = new System.Collections.Generic.List<ServerData.Fatality>();
+                    int fatalitiesFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.Fatality)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        fatalitiesServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(fatalitiesFieldNumberServerDataData));
-                    if (fatalitiesServerDataDataLocalProps != fatalitiesServerDataDataLocal) instance.FatalitiesData = fatalitiesServerDataDataLocal;
+                        fatalities.Add(item);
+                    } while (source.TryReadFieldHeader(fatalitiesFieldNumber));
+                    if (originalFatalities != fatalities) instance.FatalitiesData = fatalities;
                     break;
                 case 130:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var hintsServerDataDataLocal = instance.HintsData;
-                    var hintsServerDataDataLocalProps = hintsServerDataDataLocal;
+                    var hints = instance.HintsData;
+                    var originalHints = hints;
                     // Each map entry comes as its own sub-message holding a key and a value, read
                     // as a KeyValuePair.
-                    if (hintsServerDataDataLocal == null) hintsServerDataDataLocal = new System.Collections.Generic.Dictionary<string, ServerData.HintData>();
-                    int hintsFieldNumberServerDataData = source.FieldNumber;
+                    if (hints == null) hints = new System.Collections.Generic.Dictionary<string, ServerData.HintData>();
+                    int hintsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var entry = Read(default(System.Collections.Generic.KeyValuePair<string, ServerData.HintData>), source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, ServerData.HintData>>)hintsServerDataDataLocal).Add(entry);
-                    } while (source.TryReadFieldHeader(hintsFieldNumberServerDataData));
-                    if (hintsServerDataDataLocalProps != hintsServerDataDataLocal) instance.HintsData = hintsServerDataDataLocal;
+                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, ServerData.HintData>>)hints).Add(entry);
+                    } while (source.TryReadFieldHeader(hintsFieldNumber));
+                    if (originalHints != hints) instance.HintsData = hints;
                     break;
                 case 140:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    // Despite the local's name this case fills ItemsData with ItemProxy elements.
-                    var locationsServerDataDataLocal = instance.ItemsData;
-                    var locationsServerDataDataLocalProps = locationsServerDataDataLocal;
-                    if (locationsServerDataDataLocal == null) locationsServerDataDataLocal = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ItemProxy>();
-                    int itemsFieldNumberServerDataData = source.FieldNumber;
+                    var items = instance.ItemsData;
+                    var originalItems = items;
+                    if (items == null) items = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ItemProxy>();
+                    int itemsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.ItemProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        locationsServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(itemsFieldNumberServerDataData));
-                    if (locationsServerDataDataLocalProps != locationsServerDataDataLocal) instance.ItemsData = locationsServerDataDataLocal;
+                        items.Add(item);
+                    } while (source.TryReadFieldHeader(itemsFieldNumber));
+                    if (originalItems != items) instance.ItemsData = items;
                     break;
                 case 150:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var levelsDataServerDataDataLocal = instance.LevelsData;
-                    var levelsDataServerDataDataLocalProps = levelsDataServerDataDataLocal;
-                    if (levelsDataServerDataDataLocal == null) levelsDataServerDataDataLocal = new System.Collections.Generic.List<ServerData.LevelData>();
-                    int levelsFieldNumberServerDataData = source.FieldNumber;
+                    var levels = instance.LevelsData;
+                    var originalLevels = levels;
+                    if (levels == null) levels = new System.Collections.Generic.List<ServerData.LevelData>();
+                    int levelsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.LevelData)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        levelsDataServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(levelsFieldNumberServerDataData));
-                    if (levelsDataServerDataDataLocalProps != levelsDataServerDataDataLocal) instance.LevelsData = levelsDataServerDataDataLocal;
+                        levels.Add(item);
+                    } while (source.TryReadFieldHeader(levelsFieldNumber));
+                    if (originalLevels != levels) instance.LevelsData = levels;
                     break;
                 case 160:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var loadingTipsServerDataDataLocal = instance.LoadingTipsData;
-                    var loadingTipsServerDataDataLocalProps = loadingTipsServerDataDataLocal;
+                    var loadingTips = instance.LoadingTipsData;
+                    var originalLoadingTips = loadingTips;
                     // Loading tips are plain strings written directly, not sub-messages, so there
                     // is no StartSubItem/EndSubItem pair around ReadString.
-                    if (loadingTipsServerDataDataLocal == null) loadingTipsServerDataDataLocal = new System.Collections.Generic.List<string>();
-                    int tipsFieldNumberServerDataData = source.FieldNumber;
+                    if (loadingTips == null) loadingTips = new System.Collections.Generic.List<string>();
+                    int loadingTipsFieldNumber = source.FieldNumber;
                     do
                     {
                         // Each repeat of field 160 adds one string; an empty string is still added
                         // as an entry.
-                        loadingTipsServerDataDataLocal.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(tipsFieldNumberServerDataData));
-                    if (loadingTipsServerDataDataLocalProps != loadingTipsServerDataDataLocal) instance.LoadingTipsData = loadingTipsServerDataDataLocal;
+                        loadingTips.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(loadingTipsFieldNumber));
+                    if (originalLoadingTips != loadingTips) instance.LoadingTipsData = loadingTips;
                     break;
                 case 170:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    // The trailing n in these locals keeps them apart from the item-list locals in
-                    // case 140, since all cases share one method scope.
-                    var locationsServerDataDataLocaln = instance.LocationsData;
-                    var locationsServerDataDataLocalPropsn = locationsServerDataDataLocaln;
-                    if (locationsServerDataDataLocaln == null) locationsServerDataDataLocaln  = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.LocationProxy>();
-                    int locationsFieldNumberServerDataDatan = source.FieldNumber;
+                    var locations = instance.LocationsData;
+                    var originalLocations = locations;
+                    if (locations == null) locations = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.LocationProxy>();
+                    int locationsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.LocationProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        locationsServerDataDataLocaln .Add(item);
-                    } while (source.TryReadFieldHeader(locationsFieldNumberServerDataDatan));
-                    if (locationsServerDataDataLocalPropsn != locationsServerDataDataLocaln ) instance.LocationsData = locationsServerDataDataLocaln ;
+                        locations.Add(item);
+                    } while (source.TryReadFieldHeader(locationsFieldNumber));
+                    if (originalLocations != locations) instance.LocationsData = locations;
                     break;
                 case 180:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var moneyServerDataDataLocal = instance.MoneyTypesData;
-                    var moneyServerDataDataLocalProps = moneyServerDataDataLocal;
-                    if (moneyServerDataDataLocal == null) moneyServerDataDataLocal = new System.Collections.Generic.List<ServerData.MoneyType>();
-                    int moneyFieldNumberServerDataData = source.FieldNumber;
+                    var moneyTypes = instance.MoneyTypesData;
+                    var originalMoneyTypes = moneyTypes;
+                    if (moneyTypes == null) moneyTypes = new System.Collections.Generic.List<ServerData.MoneyType>();
+                    int moneyTypesFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.MoneyType)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        moneyServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(moneyFieldNumberServerDataData));
-                    if (moneyServerDataDataLocalProps != moneyServerDataDataLocal) instance.MoneyTypesData = moneyServerDataDataLocal;
+                        moneyTypes.Add(item);
+                    } while (source.TryReadFieldHeader(moneyTypesFieldNumber));
+                    if (originalMoneyTypes != moneyTypes) instance.MoneyTypesData = moneyTypes;
                     break;
                 case 190:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var npcsServerDataDataLocal = instance.NpcsData;
-                    var npcsServerDataDataLocalProps = npcsServerDataDataLocal;
-                    if (npcsServerDataDataLocal == null) npcsServerDataDataLocal = new System.Collections.Generic.List<ServerData.Npc>();
-                    int npcsFieldNumberServerDataData = source.FieldNumber;
+                    var npcs = instance.NpcsData;
+                    var originalNpcs = npcs;
+                    if (npcs == null) npcs = new System.Collections.Generic.List<ServerData.Npc>();
+                    int npcsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.Npc)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        npcsServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(npcsFieldNumberServerDataData));
-                    if (npcsServerDataDataLocalProps != npcsServerDataDataLocal) instance.NpcsData = npcsServerDataDataLocal;
+                        npcs.Add(item);
+                    } while (source.TryReadFieldHeader(npcsFieldNumber));
+                    if (originalNpcs != npcs) instance.NpcsData = npcs;
                     break;
                 case 200:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var persDataServerDataDataLocal = instance.PersDataData;
-                    var persDataServerDataDataLocalProps = persDataServerDataDataLocal;
-                    if (persDataServerDataDataLocal == null) persDataServerDataDataLocal = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.PersDataProxy>();
-                    int persFieldNumberServerDataData = source.FieldNumber;
+                    var persData = instance.PersDataData;
+                    var originalPersData = persData;
+                    if (persData == null) persData = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.PersDataProxy>();
+                    int persDataFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.PersDataProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        persDataServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(persFieldNumberServerDataData));
-                    if (persDataServerDataDataLocalProps != persDataServerDataDataLocal) instance.PersDataData = persDataServerDataDataLocal;
+                        persData.Add(item);
+                    } while (source.TryReadFieldHeader(persDataFieldNumber));
+                    if (originalPersData != persData) instance.PersDataData = persData;
                     break;
                 case 210:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var phrasesServerDataDataLocal = instance.PhrasesData;
-                    var phrasesServerDataDataLocalProps = phrasesServerDataDataLocal;
+                    var phrases = instance.PhrasesData;
+                    var originalPhrases = phrases;
                     // Phrases are a string-to-string map; as with hints, a duplicate key throws
                     // rather than replacing the earlier phrase.
-                    if (phrasesServerDataDataLocal == null) phrasesServerDataDataLocal = new System.Collections.Generic.Dictionary<string, string>();
-                    int phrasesFieldNumberServerDataData = source.FieldNumber;
+                    if (phrases == null) phrases = new System.Collections.Generic.Dictionary<string, string>();
+                    int phrasesFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var entry = Read(default(System.Collections.Generic.KeyValuePair<string, string>), source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, string>>)phrasesServerDataDataLocal).Add(entry);
-                    } while (source.TryReadFieldHeader(phrasesFieldNumberServerDataData));
-                    if (phrasesServerDataDataLocalProps != phrasesServerDataDataLocal) instance.PhrasesData = phrasesServerDataDataLocal;
+                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, string>>)phrases).Add(entry);
+                    } while (source.TryReadFieldHeader(phrasesFieldNumber));
+                    if (originalPhrases != phrases) instance.PhrasesData = phrases;
                     break;
                 case 220: // (Assets.Plugins.GameCode.Data.SettingsProxy)
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
                     // Settings are a single nested message merged into the existing SettingsData,
                     // like the battle params in field 30.
-                    var settingsDataServerDataDataIEnt = instance.SettingsData;
-                    var settingsDataServerDataDataIHat = ProtoReader.StartSubItem(source);
-                    Assets.Plugins.GameCode.Data.SettingsProxy settingsDataServerDataDataIRab = Read(settingsDataServerDataDataIEnt, source);
-            		ProtoReader.EndSubItem(settingsDataServerDataDataIHat, source);
-                    if (settingsDataServerDataDataIRab != null) instance.SettingsData = settingsDataServerDataDataIRab;
+                    var settings = instance.SettingsData;
+                    var settingsToken = ProtoReader.StartSubItem(source);
+                    Assets.Plugins.GameCode.Data.SettingsProxy readSettings = Read(settings, source);
+            		ProtoReader.EndSubItem(settingsToken, source);
+                    if (readSettings != null) instance.SettingsData = readSettings;
                     break;
                 case 230:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var skillsDataServerDataDataLocal = instance.SkillsData;
-                    var skillsDataServerDataDataLocalProps = skillsDataServerDataDataLocal;
+                    var skills = instance.SkillsData;
+                    var originalSkills = skills;
                     // Skills are keyed by string; a skill name sent twice makes the read fail with
                     // a duplicate-key exception.
-                    if (skillsDataServerDataDataLocal == null) skillsDataServerDataDataLocal = new System.Collections.Generic.Dictionary<string, ServerData.Skill>();
-                    int skillsFieldNumberServerDataData = source.FieldNumber;
+                    if (skills == null) skills = new System.Collections.Generic.Dictionary<string, ServerData.Skill>();
+                    int skillsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var entry = Read(default(System.Collections.Generic.KeyValuePair<string, ServerData.Skill>), source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, ServerData.Skill>>)skillsDataServerDataDataLocal).Add(entry);
-                    } while (source.TryReadFieldHeader(skillsFieldNumberServerDataData));
-                    if (skillsDataServerDataDataLocalProps != skillsDataServerDataDataLocal) instance.SkillsData = skillsDataServerDataDataLocal;
+                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, ServerData.Skill>>)skills).Add(entry);
+                    } while (source.TryReadFieldHeader(skillsFieldNumber));
+                    if (originalSkills != skills) instance.SkillsData = skills;
                     break;
                 case 240:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var slotsServerDataDataLocal = instance.SlotsData;
-                    var slotsServerDataDataLocalProps = slotsServerDataDataLocal;
-                    if (slotsServerDataDataLocal == null) slotsServerDataDataLocal = new System.Collections.Generic.List<ServerData.Slot>();
-                    int slotsFieldNumberServerDataData = source.FieldNumber;
+                    var slots = instance.SlotsData;
+                    var originalSlots = slots;
+                    if (slots == null) slots = new System.Collections.Generic.List<ServerData.Slot>();
+                    int slotsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.Slot)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        slotsServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(slotsFieldNumberServerDataData));
-                    if (slotsServerDataDataLocalProps != slotsServerDataDataLocal) instance.SlotsData = slotsServerDataDataLocal;
+                        slots.Add(item);
+                    } while (source.TryReadFieldHeader(slotsFieldNumber));
+                    if (originalSlots != slots) instance.SlotsData = slots;
                     break;
                 case 250:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var spellsServerDataDataLocal = instance.SpellsData;
-                    var spellsServerDataDataLocalProps = spellsServerDataDataLocal;
-                    if (spellsServerDataDataLocal == null) spellsServerDataDataLocal = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.SpellProxy>();
-                    int spellsFieldNumberServerDataData = source.FieldNumber;
+                    var spells = instance.SpellsData;
+                    var originalSpells = spells;
+                    if (spells == null) spells = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.SpellProxy>();
+                    int spellsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.SpellProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        spellsServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(spellsFieldNumberServerDataData));
-                    if (spellsServerDataDataLocalProps != spellsServerDataDataLocal) instance.SpellsData = spellsServerDataDataLocal;
+                        spells.Add(item);
+                    } while (source.TryReadFieldHeader(spellsFieldNumber));
+                    if (originalSpells != spells) instance.SpellsData = spells;
                     break;
                 case 260:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var goodsServerDataDataLocal = instance.ShopGoodsData;
-                    var goodsServerDataDataLocalProps = goodsServerDataDataLocal;
-                    if (goodsServerDataDataLocal == null) goodsServerDataDataLocal = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ShopGoodProxy>();
-                    int goodsFieldNumberServerDataData = source.FieldNumber;
+                    var shopGoods = instance.ShopGoodsData;
+                    var originalShopGoods = shopGoods;
+                    if (shopGoods == null) shopGoods = new System.Collections.Generic.List<Assets.Plugins.GameCode.Data.ShopGoodProxy>();
+                    int shopGoodsFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((Assets.Plugins.GameCode.Data.ShopGoodProxy)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        goodsServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(goodsFieldNumberServerDataData));
-                    if (goodsServerDataDataLocalProps != goodsServerDataDataLocal) instance.ShopGoodsData = goodsServerDataDataLocal;
+                        shopGoods.Add(item);
+                    } while (source.TryReadFieldHeader(shopGoodsFieldNumber));
+                    if (originalShopGoods != shopGoods) instance.ShopGoodsData = shopGoods;
                     break;
                 case 270:
                     if(instance == null) { instance = new Assets.Plugins.GameCode.Data.ServerDataData(); ProtoReader.NoteObject(instance, source); }
-                    var subtitlesServerDataDataLocal = instance.SubtitlesData;
-                    var subtitlesServerDataDataLocalProps = subtitlesServerDataDataLocal;
-                    if (subtitlesServerDataDataLocal == null) subtitlesServerDataDataLocal = new System.Collections.Generic.List<ServerData.Subtitle>();
-                    int subtitlesFieldNumberServerDataData = source.FieldNumber;
+                    var subtitles = instance.SubtitlesData;
+                    var originalSubtitles = subtitles;
+                    if (subtitles == null) subtitles = new System.Collections.Generic.List<ServerData.Subtitle>();
+                    int subtitlesFieldNumber = source.FieldNumber;
                     do
                     {
                         var subItemToken = ProtoReader.StartSubItem(source);
                         var item = Read((ServerData.Subtitle)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        subtitlesServerDataDataLocal.Add(item);
-                    } while (source.TryReadFieldHeader(subtitlesFieldNumberServerDataData));
-                    if (subtitlesServerDataDataLocalProps != subtitlesServerDataDataLocal) instance.SubtitlesData = subtitlesServerDataDataLocal;
+                        subtitles.Add(item);
+                    } while (source.TryReadFieldHeader(subtitlesFieldNumber));
+                    if (originalSubtitles != subtitles) instance.SubtitlesData = subtitles;
                     break;
                 // Unknown field numbers are skipped using their wire type, so a newer server can
                 // add fields without breaking older clients; the instance is still created so the
