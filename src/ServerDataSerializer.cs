@@ -79,28 +79,28 @@ typeof(ServerData.Skill.TypeE)
 	/// Writes the whole content root as one protobuf message. Lists and dictionaries become
 	/// repeated fields, one header per element, not packed. A null collection writes nothing, and
 	/// so does an empty one, so after a round trip the reader cannot tell null from empty. The
-	/// caller must pass a non-null instance, because a.GetType() is called straight away.
+	/// caller must pass a non-null instance, because instance.GetType() is called straight away.
 	/// </summary>
-	private static void Write(Assets.Plugins.GameCode.Data.ServerDataData a, ProtoWriter b)
+	private static void Write(Assets.Plugins.GameCode.Data.ServerDataData instance, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A derived instance could carry fields this writer knows
 		// nothing of, so it is rejected instead of being written incompletely.
-		if (a.GetType() != typeof(Assets.Plugins.GameCode.Data.ServerDataData))
+		if (instance.GetType() != typeof(Assets.Plugins.GameCode.Data.ServerDataData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Plugins.GameCode.Data.ServerDataData), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Plugins.GameCode.Data.ServerDataData), instance.GetType());
 		}
 		// Fields are written in ascending field-number order (1, 10, 20 ... 270), and each number
 		// must match the one the client reader expects for the same member. Changing a number or
 		// wire type breaks loading of data written by the other side.
-		int version = a.Version;
+		int version = instance.Version;
 		// Zero is the proto default and is left out to save bytes. A reader sees a missing field 1
 		// as version 0, so the two cases cannot be told apart.
 		if (version != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(version, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(version, writer);
 		}
-		List<Assets.Plugins.GameCode.Data.AchievementProxy> achievementsData = a.AchievementsData;
+		List<Assets.Plugins.GameCode.Data.AchievementProxy> achievementsData = instance.AchievementsData;
 		if (achievementsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.AchievementProxy> list = achievementsData;
@@ -113,16 +113,16 @@ typeof(ServerData.Skill.TypeE)
 					// StartSubItem reserves the length prefix, and EndSubItem goes back and fills
 					// it in, so each StartSubItem must be paired with exactly one EndSubItem even
 					// when Write throws partway through.
-					ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-					SubItemToken value = ProtoWriter.StartSubItem(item, b);
+					ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					// A null element in the list reaches the nested Write, which checks the exact
 					// type with GetType() first, so a null entry fails instead of being skipped.
-					Write(item, b);
-					ProtoWriter.EndSubItem(value, b);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<ServerData.BankItem> bankItems = a.BankItems;
+		List<ServerData.BankItem> bankItems = instance.BankItems;
 		if (bankItems != null)
 		{
 			List<ServerData.BankItem> list2 = bankItems;
@@ -130,25 +130,25 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator2.MoveNext())
 				{
-					ServerData.BankItem item2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(20, WireType.String, b);
-					SubItemToken value2 = ProtoWriter.StartSubItem(item2, b);
-					Write(item2, b);
-					ProtoWriter.EndSubItem(value2, b);
+					ServerData.BankItem item = enumerator2.Current;
+					ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		ServerData.BattleParams battleMathParamsData = a.BattleMathParamsData;
+		ServerData.BattleParams battleMathParamsData = instance.BattleMathParamsData;
 		// The single nested objects (field 30 here, and settings at field 220) are left out
 		// completely when null. The reader then keeps whatever default its constructor sets up.
 		if (battleMathParamsData != null)
 		{
-			ProtoWriter.WriteFieldHeader(30, WireType.String, b);
-			SubItemToken value3 = ProtoWriter.StartSubItem(battleMathParamsData, b);
-			Write(battleMathParamsData, b);
-			ProtoWriter.EndSubItem(value3, b);
+			ProtoWriter.WriteFieldHeader(30, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(battleMathParamsData, writer);
+			Write(battleMathParamsData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		List<Assets.Plugins.GameCode.Data.BonusProxy> bonusesData = a.BonusesData;
+		List<Assets.Plugins.GameCode.Data.BonusProxy> bonusesData = instance.BonusesData;
 		if (bonusesData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.BonusProxy> list3 = bonusesData;
@@ -156,17 +156,17 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator3.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BonusProxy item3 = enumerator3.Current;
-					ProtoWriter.WriteFieldHeader(40, WireType.String, b);
-					SubItemToken value4 = ProtoWriter.StartSubItem(item3, b);
-					Write(item3, b);
-					ProtoWriter.EndSubItem(value4, b);
+					Assets.Plugins.GameCode.Data.BonusProxy item = enumerator3.Current;
+					ProtoWriter.WriteFieldHeader(40, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// Boss levels and bot levels share the BotLevelProxy type but go to separate fields, 50
 		// and 60. The field number alone keeps the two lists apart on the wire.
-		List<Assets.Plugins.GameCode.Data.BotLevelProxy> bossLevelsData = a.BossLevelsData;
+		List<Assets.Plugins.GameCode.Data.BotLevelProxy> bossLevelsData = instance.BossLevelsData;
 		if (bossLevelsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.BotLevelProxy> list4 = bossLevelsData;
@@ -174,15 +174,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator4.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BotLevelProxy item4 = enumerator4.Current;
-					ProtoWriter.WriteFieldHeader(50, WireType.String, b);
-					SubItemToken value5 = ProtoWriter.StartSubItem(item4, b);
-					Write(item4, b);
-					ProtoWriter.EndSubItem(value5, b);
+					Assets.Plugins.GameCode.Data.BotLevelProxy item = enumerator4.Current;
+					ProtoWriter.WriteFieldHeader(50, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.BotLevelProxy> botLevelsData = a.BotLevelsData;
+		List<Assets.Plugins.GameCode.Data.BotLevelProxy> botLevelsData = instance.BotLevelsData;
 		if (botLevelsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.BotLevelProxy> list5 = botLevelsData;
@@ -190,15 +190,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator5.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BotLevelProxy item5 = enumerator5.Current;
-					ProtoWriter.WriteFieldHeader(60, WireType.String, b);
-					SubItemToken value6 = ProtoWriter.StartSubItem(item5, b);
-					Write(item5, b);
-					ProtoWriter.EndSubItem(value6, b);
+					Assets.Plugins.GameCode.Data.BotLevelProxy item = enumerator5.Current;
+					ProtoWriter.WriteFieldHeader(60, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.BotInfoProxy> bots = a.Bots;
+		List<Assets.Plugins.GameCode.Data.BotInfoProxy> bots = instance.Bots;
 		if (bots != null)
 		{
 			List<Assets.Plugins.GameCode.Data.BotInfoProxy> list6 = bots;
@@ -206,15 +206,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator6.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BotInfoProxy item6 = enumerator6.Current;
-					ProtoWriter.WriteFieldHeader(70, WireType.String, b);
-					SubItemToken value7 = ProtoWriter.StartSubItem(item6, b);
-					Write(item6, b);
-					ProtoWriter.EndSubItem(value7, b);
+					Assets.Plugins.GameCode.Data.BotInfoProxy item = enumerator6.Current;
+					ProtoWriter.WriteFieldHeader(70, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.ChestProxy> chestsData = a.ChestsData;
+		List<Assets.Plugins.GameCode.Data.ChestProxy> chestsData = instance.ChestsData;
 		if (chestsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.ChestProxy> list7 = chestsData;
@@ -222,15 +222,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator7.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ChestProxy item7 = enumerator7.Current;
-					ProtoWriter.WriteFieldHeader(80, WireType.String, b);
-					SubItemToken value8 = ProtoWriter.StartSubItem(item7, b);
-					Write(item7, b);
-					ProtoWriter.EndSubItem(value8, b);
+					Assets.Plugins.GameCode.Data.ChestProxy item = enumerator7.Current;
+					ProtoWriter.WriteFieldHeader(80, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<ServerData.ServerColor> colorsData = a.ColorsData;
+		List<ServerData.ServerColor> colorsData = instance.ColorsData;
 		if (colorsData != null)
 		{
 			List<ServerData.ServerColor> list8 = colorsData;
@@ -238,15 +238,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator8.MoveNext())
 				{
-					ServerData.ServerColor item8 = enumerator8.Current;
-					ProtoWriter.WriteFieldHeader(90, WireType.String, b);
-					SubItemToken value9 = ProtoWriter.StartSubItem(item8, b);
-					Write(item8, b);
-					ProtoWriter.EndSubItem(value9, b);
+					ServerData.ServerColor item = enumerator8.Current;
+					ProtoWriter.WriteFieldHeader(90, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.ConditionProxy> conditionsData = a.ConditionsData;
+		List<Assets.Plugins.GameCode.Data.ConditionProxy> conditionsData = instance.ConditionsData;
 		if (conditionsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.ConditionProxy> list9 = conditionsData;
@@ -254,15 +254,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator9.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ConditionProxy item9 = enumerator9.Current;
-					ProtoWriter.WriteFieldHeader(100, WireType.String, b);
-					SubItemToken value10 = ProtoWriter.StartSubItem(item9, b);
-					Write(item9, b);
-					ProtoWriter.EndSubItem(value10, b);
+					Assets.Plugins.GameCode.Data.ConditionProxy item = enumerator9.Current;
+					ProtoWriter.WriteFieldHeader(100, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.StorylineDialogProxy> storylineDialogsData = a.StorylineDialogsData;
+		List<Assets.Plugins.GameCode.Data.StorylineDialogProxy> storylineDialogsData = instance.StorylineDialogsData;
 		if (storylineDialogsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.StorylineDialogProxy> list10 = storylineDialogsData;
@@ -270,15 +270,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator10.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.StorylineDialogProxy item10 = enumerator10.Current;
-					ProtoWriter.WriteFieldHeader(110, WireType.String, b);
-					SubItemToken value11 = ProtoWriter.StartSubItem(item10, b);
-					Write(item10, b);
-					ProtoWriter.EndSubItem(value11, b);
+					Assets.Plugins.GameCode.Data.StorylineDialogProxy item = enumerator10.Current;
+					ProtoWriter.WriteFieldHeader(110, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<ServerData.Fatality> fatalitiesData = a.FatalitiesData;
+		List<ServerData.Fatality> fatalitiesData = instance.FatalitiesData;
 		if (fatalitiesData != null)
 		{
 			List<ServerData.Fatality> list11 = fatalitiesData;
@@ -286,18 +286,18 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator11.MoveNext())
 				{
-					ServerData.Fatality item11 = enumerator11.Current;
-					ProtoWriter.WriteFieldHeader(120, WireType.String, b);
-					SubItemToken value12 = ProtoWriter.StartSubItem(item11, b);
-					Write(item11, b);
-					ProtoWriter.EndSubItem(value12, b);
+					ServerData.Fatality item = enumerator11.Current;
+					ProtoWriter.WriteFieldHeader(120, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// The order of dictionary entries follows Dictionary enumeration, which is not a defined
 		// order, so the bytes may differ between runs with the same content. Keys are unique, so
 		// the reader does not need to resolve duplicates.
-		Dictionary<string, ServerData.HintData> hintsData = a.HintsData;
+		Dictionary<string, ServerData.HintData> hintsData = instance.HintsData;
 		if (hintsData != null)
 		{
 			Dictionary<string, ServerData.HintData> dictionary = hintsData;
@@ -305,18 +305,18 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator12.MoveNext())
 				{
-					KeyValuePair<string, ServerData.HintData> item12 = enumerator12.Current;
-					ProtoWriter.WriteFieldHeader(130, WireType.String, b);
+					KeyValuePair<string, ServerData.HintData> item = enumerator12.Current;
+					ProtoWriter.WriteFieldHeader(130, WireType.String, writer);
 					// Passing null to StartSubItem skips the reference-tracking check that object
 					// items get. This fits here because the dictionary entry is a KeyValuePair
 					// value copied out of the enumerator, so it has no stable object identity.
-					SubItemToken value13 = ProtoWriter.StartSubItem(null, b);
-					Write(item12, b);
-					ProtoWriter.EndSubItem(value13, b);
+					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.ItemProxy> itemsData = a.ItemsData;
+		List<Assets.Plugins.GameCode.Data.ItemProxy> itemsData = instance.ItemsData;
 		if (itemsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.ItemProxy> list12 = itemsData;
@@ -324,15 +324,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator13.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ItemProxy item13 = enumerator13.Current;
-					ProtoWriter.WriteFieldHeader(140, WireType.String, b);
-					SubItemToken value14 = ProtoWriter.StartSubItem(item13, b);
-					Write(item13, b);
-					ProtoWriter.EndSubItem(value14, b);
+					Assets.Plugins.GameCode.Data.ItemProxy item = enumerator13.Current;
+					ProtoWriter.WriteFieldHeader(140, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<ServerData.LevelData> levelsData = a.LevelsData;
+		List<ServerData.LevelData> levelsData = instance.LevelsData;
 		if (levelsData != null)
 		{
 			List<ServerData.LevelData> list13 = levelsData;
@@ -340,17 +340,17 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator14.MoveNext())
 				{
-					ServerData.LevelData item14 = enumerator14.Current;
-					ProtoWriter.WriteFieldHeader(150, WireType.String, b);
-					SubItemToken value15 = ProtoWriter.StartSubItem(item14, b);
-					Write(item14, b);
-					ProtoWriter.EndSubItem(value15, b);
+					ServerData.LevelData item = enumerator14.Current;
+					ProtoWriter.WriteFieldHeader(150, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// Strings are written directly under field 160 with no sub-message around them. A null
 		// entry is passed to WriteString unchanged.
-		List<string> loadingTipsData = a.LoadingTipsData;
+		List<string> loadingTipsData = instance.LoadingTipsData;
 		if (loadingTipsData != null)
 		{
 			List<string> list14 = loadingTipsData;
@@ -358,13 +358,13 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator15.MoveNext())
 				{
-					string item15 = enumerator15.Current;
-					ProtoWriter.WriteFieldHeader(160, WireType.String, b);
-					ProtoWriter.WriteString(item15, b);
+					string item = enumerator15.Current;
+					ProtoWriter.WriteFieldHeader(160, WireType.String, writer);
+					ProtoWriter.WriteString(item, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.LocationProxy> locationsData = a.LocationsData;
+		List<Assets.Plugins.GameCode.Data.LocationProxy> locationsData = instance.LocationsData;
 		if (locationsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.LocationProxy> list15 = locationsData;
@@ -372,17 +372,17 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator16.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.LocationProxy item16 = enumerator16.Current;
-					ProtoWriter.WriteFieldHeader(170, WireType.String, b);
-					SubItemToken value16 = ProtoWriter.StartSubItem(item16, b);
-					Write(item16, b);
-					ProtoWriter.EndSubItem(value16, b);
+					Assets.Plugins.GameCode.Data.LocationProxy item = enumerator16.Current;
+					ProtoWriter.WriteFieldHeader(170, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// MoneyType is written as a nested message, not as a varint enum, so it is a class or
 		// struct with its own Write overload.
-		List<ServerData.MoneyType> moneyTypesData = a.MoneyTypesData;
+		List<ServerData.MoneyType> moneyTypesData = instance.MoneyTypesData;
 		if (moneyTypesData != null)
 		{
 			List<ServerData.MoneyType> list16 = moneyTypesData;
@@ -390,15 +390,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator17.MoveNext())
 				{
-					ServerData.MoneyType item17 = enumerator17.Current;
-					ProtoWriter.WriteFieldHeader(180, WireType.String, b);
-					SubItemToken value17 = ProtoWriter.StartSubItem(item17, b);
-					Write(item17, b);
-					ProtoWriter.EndSubItem(value17, b);
+					ServerData.MoneyType item = enumerator17.Current;
+					ProtoWriter.WriteFieldHeader(180, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<ServerData.Npc> npcsData = a.NpcsData;
+		List<ServerData.Npc> npcsData = instance.NpcsData;
 		if (npcsData != null)
 		{
 			List<ServerData.Npc> list17 = npcsData;
@@ -406,15 +406,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator18.MoveNext())
 				{
-					ServerData.Npc item18 = enumerator18.Current;
-					ProtoWriter.WriteFieldHeader(190, WireType.String, b);
-					SubItemToken value18 = ProtoWriter.StartSubItem(item18, b);
-					Write(item18, b);
-					ProtoWriter.EndSubItem(value18, b);
+					ServerData.Npc item = enumerator18.Current;
+					ProtoWriter.WriteFieldHeader(190, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.PersDataProxy> persDataData = a.PersDataData;
+		List<Assets.Plugins.GameCode.Data.PersDataProxy> persDataData = instance.PersDataData;
 		if (persDataData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.PersDataProxy> list18 = persDataData;
@@ -422,17 +422,17 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator19.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.PersDataProxy item19 = enumerator19.Current;
-					ProtoWriter.WriteFieldHeader(200, WireType.String, b);
-					SubItemToken value19 = ProtoWriter.StartSubItem(item19, b);
-					Write(item19, b);
-					ProtoWriter.EndSubItem(value19, b);
+					Assets.Plugins.GameCode.Data.PersDataProxy item = enumerator19.Current;
+					ProtoWriter.WriteFieldHeader(200, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// Phrases follow the same entry-per-pair layout as hints at field 130 and skills at field
 		// 230. Each pair is one length-delimited entry written by the KeyValuePair overload.
-		Dictionary<string, string> phrasesData = a.PhrasesData;
+		Dictionary<string, string> phrasesData = instance.PhrasesData;
 		if (phrasesData != null)
 		{
 			Dictionary<string, string> dictionary2 = phrasesData;
@@ -440,23 +440,23 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator20.MoveNext())
 				{
-					KeyValuePair<string, string> item20 = enumerator20.Current;
-					ProtoWriter.WriteFieldHeader(210, WireType.String, b);
-					SubItemToken value20 = ProtoWriter.StartSubItem(null, b);
-					Write(item20, b);
-					ProtoWriter.EndSubItem(value20, b);
+					KeyValuePair<string, string> item = enumerator20.Current;
+					ProtoWriter.WriteFieldHeader(210, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		Assets.Plugins.GameCode.Data.SettingsProxy settingsData = a.SettingsData;
+		Assets.Plugins.GameCode.Data.SettingsProxy settingsData = instance.SettingsData;
 		if (settingsData != null)
 		{
-			ProtoWriter.WriteFieldHeader(220, WireType.String, b);
-			SubItemToken value21 = ProtoWriter.StartSubItem(settingsData, b);
-			Write(settingsData, b);
-			ProtoWriter.EndSubItem(value21, b);
+			ProtoWriter.WriteFieldHeader(220, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(settingsData, writer);
+			Write(settingsData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		Dictionary<string, ServerData.Skill> skillsData = a.SkillsData;
+		Dictionary<string, ServerData.Skill> skillsData = instance.SkillsData;
 		if (skillsData != null)
 		{
 			Dictionary<string, ServerData.Skill> dictionary3 = skillsData;
@@ -464,17 +464,17 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator21.MoveNext())
 				{
-					KeyValuePair<string, ServerData.Skill> item21 = enumerator21.Current;
-					ProtoWriter.WriteFieldHeader(230, WireType.String, b);
-					SubItemToken value22 = ProtoWriter.StartSubItem(null, b);
-					Write(item21, b);
-					ProtoWriter.EndSubItem(value22, b);
+					KeyValuePair<string, ServerData.Skill> item = enumerator21.Current;
+					ProtoWriter.WriteFieldHeader(230, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// Field numbers go up in steps of 10, which leaves room to add new members between
 		// existing ones without renumbering.
-		List<ServerData.Slot> slotsData = a.SlotsData;
+		List<ServerData.Slot> slotsData = instance.SlotsData;
 		if (slotsData != null)
 		{
 			List<ServerData.Slot> list19 = slotsData;
@@ -482,15 +482,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator22.MoveNext())
 				{
-					ServerData.Slot item22 = enumerator22.Current;
-					ProtoWriter.WriteFieldHeader(240, WireType.String, b);
-					SubItemToken value23 = ProtoWriter.StartSubItem(item22, b);
-					Write(item22, b);
-					ProtoWriter.EndSubItem(value23, b);
+					ServerData.Slot item = enumerator22.Current;
+					ProtoWriter.WriteFieldHeader(240, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.SpellProxy> spellsData = a.SpellsData;
+		List<Assets.Plugins.GameCode.Data.SpellProxy> spellsData = instance.SpellsData;
 		if (spellsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.SpellProxy> list20 = spellsData;
@@ -498,15 +498,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator23.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.SpellProxy item23 = enumerator23.Current;
-					ProtoWriter.WriteFieldHeader(250, WireType.String, b);
-					SubItemToken value24 = ProtoWriter.StartSubItem(item23, b);
-					Write(item23, b);
-					ProtoWriter.EndSubItem(value24, b);
+					Assets.Plugins.GameCode.Data.SpellProxy item = enumerator23.Current;
+					ProtoWriter.WriteFieldHeader(250, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<Assets.Plugins.GameCode.Data.ShopGoodProxy> shopGoodsData = a.ShopGoodsData;
+		List<Assets.Plugins.GameCode.Data.ShopGoodProxy> shopGoodsData = instance.ShopGoodsData;
 		if (shopGoodsData != null)
 		{
 			List<Assets.Plugins.GameCode.Data.ShopGoodProxy> list21 = shopGoodsData;
@@ -514,15 +514,15 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator24.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ShopGoodProxy item24 = enumerator24.Current;
-					ProtoWriter.WriteFieldHeader(260, WireType.String, b);
-					SubItemToken value25 = ProtoWriter.StartSubItem(item24, b);
-					Write(item24, b);
-					ProtoWriter.EndSubItem(value25, b);
+					Assets.Plugins.GameCode.Data.ShopGoodProxy item = enumerator24.Current;
+					ProtoWriter.WriteFieldHeader(260, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<ServerData.Subtitle> subtitlesData = a.SubtitlesData;
+		List<ServerData.Subtitle> subtitlesData = instance.SubtitlesData;
 		if (subtitlesData != null)
 		{
 			List<ServerData.Subtitle> list22 = subtitlesData;
@@ -530,11 +530,11 @@ typeof(ServerData.Skill.TypeE)
 			{
 				while (enumerator25.MoveNext())
 				{
-					ServerData.Subtitle item25 = enumerator25.Current;
-					ProtoWriter.WriteFieldHeader(270, WireType.String, b);
-					SubItemToken value26 = ProtoWriter.StartSubItem(item25, b);
-					Write(item25, b);
-					ProtoWriter.EndSubItem(value26, b);
+					ServerData.Subtitle item = enumerator25.Current;
+					ProtoWriter.WriteFieldHeader(270, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
