@@ -49,9 +49,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
 					// A null string from the reader leaves the current Title unchanged rather than
 					// clearing it.
-					string @new = source.ReadString();
-					if (@new != (object)null) {
-						__typed_value.Title = @new;
+					string read = source.ReadString();
+					if (read != (object)null) {
+						__typed_value.Title = read;
 					}
 				}
 				break;
@@ -81,15 +81,13 @@ public sealed partial class ServerDataSerializer : TypeModel {
 					// a new array of length 5, with the old ones first.
 					global::Assets.Plugins.GameCode.Data.BotLocationInfoProxy[] array = old;
 					int num = ((array != null) ? array.Length : 0);
-					fieldNumber2 = num;
-					global::Assets.Plugins.GameCode.Data.BotLocationInfoProxy[] @new = new global::Assets.Plugins.GameCode.Data.BotLocationInfoProxy[num + list.Count];
-					if (fieldNumber2 != 0) {
-						old.CopyTo(@new, 0);
+					global::Assets.Plugins.GameCode.Data.BotLocationInfoProxy[] read = new global::Assets.Plugins.GameCode.Data.BotLocationInfoProxy[num + list.Count];
+					if (num != 0) {
+						old.CopyTo(read, 0);
 					}
-					list.CopyTo(@new, fieldNumber2);
-					global::Assets.Plugins.GameCode.Data.BotLocationInfoProxy[] val = @new;
-					if (val != (object)null) {
-						__typed_value.Bots = val;
+					list.CopyTo(read, num);
+					if (read != (object)null) {
+						__typed_value.Bots = read;
 					}
 				}
 				break;
@@ -114,15 +112,13 @@ public sealed partial class ServerDataSerializer : TypeModel {
 					// front and the new ones follow at offset old.Length.
 					global::Assets.Plugins.GameCode.Data.ChestLocationInfoProxy[] array = old;
 					int num = ((array != null) ? array.Length : 0);
-					fieldNumber2 = num;
-					global::Assets.Plugins.GameCode.Data.ChestLocationInfoProxy[] @new = new global::Assets.Plugins.GameCode.Data.ChestLocationInfoProxy[num + list.Count];
-					if (fieldNumber2 != 0) {
-						old.CopyTo(@new, 0);
+					global::Assets.Plugins.GameCode.Data.ChestLocationInfoProxy[] read = new global::Assets.Plugins.GameCode.Data.ChestLocationInfoProxy[num + list.Count];
+					if (num != 0) {
+						old.CopyTo(read, 0);
 					}
-					list.CopyTo(@new, fieldNumber2);
-					global::Assets.Plugins.GameCode.Data.ChestLocationInfoProxy[] val = @new;
-					if (val != (object)null) {
-						__typed_value.Chests = val;
+					list.CopyTo(read, num);
+					if (read != (object)null) {
+						__typed_value.Chests = read;
 					}
 				}
 				break;
@@ -136,12 +132,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
 					// The existing coordinate is passed in so the nested read merges into it
 					// instead of discarding it; a non-null result is stored back.
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy field10 = value.IconMobsCoord;
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy old = value.IconMobsCoord;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy last = Read(field10, source);
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy read = Read(old, source);
 					ProtoReader.EndSubItem(token, source);
-					if (last != (object)null) {
-						__typed_value.IconMobsCoord = last;
+					if (read != (object)null) {
+						__typed_value.IconMobsCoord = read;
 					}
 				}
 				break;
@@ -153,12 +149,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy field10 = value.IconZachistkaCoord;
-					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy last2 = Read(field10, source);
-					ProtoReader.EndSubItem(token2, source);
-					if (last2 != (object)null) {
-						__typed_value.IconZachistkaCoord = last2;
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy old = value.IconZachistkaCoord;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.IconZachistkaCoord = read;
 					}
 				}
 				break;
@@ -170,12 +166,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy field10 = value.IconMoneyCoord;
-					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy last3 = Read(field10, source);
-					ProtoReader.EndSubItem(token3, source);
-					if (last3 != (object)null) {
-						__typed_value.IconMoneyCoord = last3;
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy old = value.IconMoneyCoord;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.IconMoneyCoord = read;
 					}
 				}
 				break;
@@ -187,12 +183,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy field10 = value.IconChestCoord;
-					SubItemToken token4 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy last4 = Read(field10, source);
-					ProtoReader.EndSubItem(token4, source);
-					if (last4 != (object)null) {
-						__typed_value.IconChestCoord = last4;
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy old = value.IconChestCoord;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.IconChestCoord = read;
 					}
 				}
 				break;
@@ -294,12 +290,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
 					// A location can nest another LocationProxy as its unlock prerequisite. This
 					// recurses into the same reader, with the existing value merged.
-					global::Assets.Plugins.GameCode.Data.LocationProxy field11 = value.OpenAfter;
-					SubItemToken token5 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.LocationProxy last5 = Read(field11, source);
-					ProtoReader.EndSubItem(token5, source);
-					if (last5 != (object)null) {
-						__typed_value.OpenAfter = last5;
+					global::Assets.Plugins.GameCode.Data.LocationProxy old = value.OpenAfter;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.LocationProxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.OpenAfter = read;
 					}
 				}
 				break;
@@ -311,12 +307,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.LocationProxy field11 = value.OpenAfterAlt;
-					SubItemToken token6 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.LocationProxy last6 = Read(field11, source);
-					ProtoReader.EndSubItem(token6, source);
-					if (last6 != (object)null) {
-						__typed_value.OpenAfterAlt = last6;
+					global::Assets.Plugins.GameCode.Data.LocationProxy old = value.OpenAfterAlt;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.LocationProxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.OpenAfterAlt = read;
 					}
 				}
 				break;
@@ -344,12 +340,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.BonusProxy field13 = value.Bonus;
-					SubItemToken token7 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.BonusProxy last7 = Read(field13, source);
-					ProtoReader.EndSubItem(token7, source);
-					if (last7 != (object)null) {
-						__typed_value.Bonus = last7;
+					global::Assets.Plugins.GameCode.Data.BonusProxy old = value.Bonus;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.BonusProxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.Bonus = read;
 					}
 				}
 				break;
@@ -361,9 +357,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					string last8 = source.ReadString();
-					if (last8 != (object)null) {
-						__typed_value.Description = last8;
+					string read = source.ReadString();
+					if (read != (object)null) {
+						__typed_value.Description = read;
 					}
 				}
 				break;
@@ -375,9 +371,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					string last9 = source.ReadString();
-					if (last9 != (object)null) {
-						__typed_value.IconPers = last9;
+					string read = source.ReadString();
+					if (read != (object)null) {
+						__typed_value.IconPers = read;
 					}
 				}
 				break;
@@ -389,12 +385,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.ConditionProxy field14 = value.Condition;
-					SubItemToken token8 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.ConditionProxy last10 = Read(field14, source);
-					ProtoReader.EndSubItem(token8, source);
-					if (last10 != (object)null) {
-						__typed_value.Condition = last10;
+					global::Assets.Plugins.GameCode.Data.ConditionProxy old = value.Condition;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.ConditionProxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.Condition = read;
 					}
 				}
 				break;
@@ -453,9 +449,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					string last12 = source.ReadString();
-					if (last12 != (object)null) {
-						__typed_value.CaveName = last12;
+					string read = source.ReadString();
+					if (read != (object)null) {
+						__typed_value.CaveName = read;
 					}
 				}
 				break;
@@ -467,9 +463,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					string last13 = source.ReadString();
-					if (last13 != (object)null) {
-						__typed_value.CaveDiff = last13;
+					string read = source.ReadString();
+					if (read != (object)null) {
+						__typed_value.CaveDiff = read;
 					}
 				}
 				break;
@@ -481,12 +477,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy field15 = value.CaveGlobalCoord;
-					SubItemToken token9 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy last14 = Read(field15, source);
-					ProtoReader.EndSubItem(token9, source);
-					if (last14 != (object)null) {
-						__typed_value.CaveGlobalCoord = last14;
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy old = value.CaveGlobalCoord;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.CaveGlobalCoord = read;
 					}
 				}
 				break;
@@ -498,12 +494,12 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				}
 				{
 					global::Assets.Plugins.GameCode.Data.LocationProxy __typed_value = value;
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy field15 = value.CaveLocationCoord;
-					SubItemToken token10 = ProtoReader.StartSubItem(source);
-					global::Assets.Plugins.GameCode.Data.Vector2Proxy last15 = Read(field15, source);
-					ProtoReader.EndSubItem(token10, source);
-					if (last15 != (object)null) {
-						__typed_value.CaveLocationCoord = last15;
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy old = value.CaveLocationCoord;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Assets.Plugins.GameCode.Data.Vector2Proxy read = Read(old, source);
+					ProtoReader.EndSubItem(token, source);
+					if (read != (object)null) {
+						__typed_value.CaveLocationCoord = read;
 					}
 				}
 				break;
