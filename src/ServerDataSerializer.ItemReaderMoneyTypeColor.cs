@@ -101,14 +101,13 @@ List<ServerData.SkillInfo> skillTarget=readSkills;token=ProtoReader.StartSubItem
 // Each skill is read into a fresh instance, never merged into an existing array element.
 skill=Read((ServerData.SkillInfo)null,reader);ProtoReader.EndSubItem(token,reader);
 skillTarget.Add(skill);}while(reader.TryReadFieldHeader(fieldNumber));ServerData.SkillInfo[] existingSkills=oldSkills;int oldCount;
-if(oldSkills==null){oldCount=0;}else{oldCount=existingSkills.Length;}fieldNumber=oldCount;
-// fieldNumber is reused here as the count of existing skills, which becomes the offset where the
-// newly read skills start. For example, 2 existing and 3 read give an array of 5 with the new ones
-// at indexes 2 to 4.
-newSkills=new ServerData.SkillInfo[oldCount+readSkills.Count];if(fieldNumber!=0){oldSkills.CopyTo(newSkills,0);}
+if(oldSkills==null){oldCount=0;}else{oldCount=existingSkills.Length;}
+// The count of existing skills is the offset where the newly read skills start. For example, 2
+// existing and 3 read give an array of 5 with the new ones at indexes 2 to 4.
+newSkills=new ServerData.SkillInfo[oldCount+readSkills.Count];if(oldCount!=0){oldSkills.CopyTo(newSkills,0);}
 // The new array holds the existing skills first, then the ones just read, so repeated field 20
 // appends rather than replaces; with no existing array the copy of old entries is skipped.
-readSkills.CopyTo(newSkills,fieldNumber);ServerData.SkillInfo[] assignedSkills = newSkills;if(newSkills!=null){skillsOwner.Skills=assignedSkills;}
+readSkills.CopyTo(newSkills,oldCount);if(newSkills!=null){skillsOwner.Skills=newSkills;}
 break;
 case 21:
 if((object)item==null){var created=new Assets.Plugins.GameCode.Data.ItemProxy();ProtoReader.NoteObject(created,reader);item=created;}item.PutOn=reader.ReadBoolean();

@@ -171,25 +171,22 @@ public sealed partial class ServerDataSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each skill is always read into a fresh object (null seed), never
                             // merged into an existing element.
-                            SkillInfo instance1 = Read((SkillInfo) null, source);
+                            SkillInfo skill = Read((SkillInfo) null, source);
                             ProtoReader.EndSubItem(token, source);
-                            skillInfoList.Add(instance1);
+                            skillInfoList.Add(skill);
                           }
                           while (source.TryReadFieldHeader(fieldNumber));
-                          SkillInfo[] array1 = skills;
-                          int length = skills != null ? array1.Length : 0;
-                          // fieldNumber is reused here to hold the old array length. It is both
-                          // the copy guard and the start offset for the new entries.
-                          fieldNumber = length;
-                          SkillInfo[] array2 = new SkillInfo[length + skillInfoList.Count];
-                          if (fieldNumber != 0)
-                            skills.CopyTo((Array) array2, 0);
-                          skillInfoList.CopyTo(array2, fieldNumber);
-                          SkillInfo[] instance2 = array2;
-                          // array2 is never null, so Skills is always reassigned, even when no old
-                          // skills existed.
-                          if (array2 != null)
-                            persDataProxy1.Skills = instance2;
+                          int length = skills != null ? skills.Length : 0;
+                          // The old array length is both the copy guard and the start offset for
+                          // the new entries.
+                          SkillInfo[] array = new SkillInfo[length + skillInfoList.Count];
+                          if (length != 0)
+                            skills.CopyTo(array, 0);
+                          skillInfoList.CopyTo(array, length);
+                          // The new array is never null, so Skills is always reassigned, even when
+                          // no old skills existed.
+                          if (array != null)
+                            persDataProxy1.Skills = array;
                         }
                       }
                       else

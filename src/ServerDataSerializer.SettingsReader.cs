@@ -673,7 +673,7 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel {
 						// The outer loop has already consumed the header of the first Elfs
 						// element, so the loop body runs at least once before it looks for more
 						// headers with this same field number.
-						int leading = source.FieldNumber;
+						int __fieldNumber = source.FieldNumber;
 						do {
 							SubItemToken __token = default(SubItemToken);
 							Assets.Plugins.GameCode.Data.BotLocationInfoProxy __newItem;
@@ -683,7 +683,7 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel {
 							__newItem = Read((Assets.Plugins.GameCode.Data.BotLocationInfoProxy) null, source);
 							ProtoBuf.ProtoReader.EndSubItem(__token, source);
 							__newItems.Add(__newItem);
-						} while (source.TryReadFieldHeader(leading));
+						} while (source.TryReadFieldHeader(__fieldNumber));
 						// Elfs follows the same append rule as MobsRespawnProbs. New entries go
 						// after any existing ones in a freshly sized array (old length + new
 						// count), and the old array is never changed in place.
@@ -691,11 +691,10 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel {
 						int __oldLen;
 						if (__member == null) __oldLen = 0;
 						else __oldLen = __old.Length;
-						int __leading = __oldLen;
 						Assets.Plugins.GameCode.Data.BotLocationInfoProxy[] __arr;
 						__arr = new Assets.Plugins.GameCode.Data.BotLocationInfoProxy[__oldLen + __newItems.Count];
-						if(__leading != 0) __member.CopyTo(__arr, 0);
-						__newItems.CopyTo(__arr, __leading);
+						if(__oldLen != 0) __member.CopyTo(__arr, 0);
+						__newItems.CopyTo(__arr, __oldLen);
 						Assets.Plugins.GameCode.Data.BotLocationInfoProxy[] __tmp = __arr;
 						// The array built just above is never null, so this check does not stop
 						// the assignment.
@@ -825,7 +824,7 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel {
 						Assets.Plugins.GameCode.Data.SettingsProxy __value = obj;
 							ServerData.MobRespProb[] __member = obj.MobsRespawnProbs;
 						List<ServerData.MobRespProb> __newItems = new List<ServerData.MobRespProb>();
-						int leading = source.FieldNumber;
+						int __fieldNumber = source.FieldNumber;
 						do {
 							SubItemToken __token = default(SubItemToken);
 							ServerData.MobRespProb __newItem;
@@ -837,7 +836,7 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel {
 							__newItem = Read(__newItem, source);
 							ProtoBuf.ProtoReader.EndSubItem(__token, source);
 							__newItems.Add(__newItem);
-						} while (source.TryReadFieldHeader(leading));
+						} while (source.TryReadFieldHeader(__fieldNumber));
 						// Repeated elements are appended to whatever MobsRespawnProbs already
 						// holds, never put in its place. When the object arrives already filled,
 						// say two entries from before plus three read here, the result is a new
@@ -846,13 +845,12 @@ public sealed partial class ServerDataSerializer : ProtoBuf.Meta.TypeModel {
 						int __oldLen;
 						if (__member == null) __oldLen = 0;
 						else __oldLen = __old.Length;
-						int __leading = __oldLen;
 						ServerData.MobRespProb[] __arr;
 						__arr = new ServerData.MobRespProb[__oldLen + __newItems.Count];
 						// The old entries are copied only when there are some, so a null or empty
 						// array is handled like an array of length zero.
-						if(__leading != 0) __member.CopyTo(__arr, 0);
-						__newItems.CopyTo(__arr, __leading);
+						if(__oldLen != 0) __member.CopyTo(__arr, 0);
+						__newItems.CopyTo(__arr, __oldLen);
 						ServerData.MobRespProb[] __tmp = __arr;
 						if (__tmp != null) __value.MobsRespawnProbs = __tmp;
 					}
