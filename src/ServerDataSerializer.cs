@@ -103,8 +103,7 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.AchievementProxy> achievementsData = instance.AchievementsData;
 		if (achievementsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.AchievementProxy> list = achievementsData;
-			using (List<Assets.Plugins.GameCode.Data.AchievementProxy>.Enumerator enumerator = list.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.AchievementProxy>.Enumerator enumerator = achievementsData.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -125,12 +124,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.BankItem> bankItems = instance.BankItems;
 		if (bankItems != null)
 		{
-			List<ServerData.BankItem> list2 = bankItems;
-			using (List<ServerData.BankItem>.Enumerator enumerator2 = list2.GetEnumerator())
+			using (List<ServerData.BankItem>.Enumerator enumerator = bankItems.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.BankItem item = enumerator2.Current;
+					ServerData.BankItem item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -151,12 +149,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.BonusProxy> bonusesData = instance.BonusesData;
 		if (bonusesData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.BonusProxy> list3 = bonusesData;
-			using (List<Assets.Plugins.GameCode.Data.BonusProxy>.Enumerator enumerator3 = list3.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.BonusProxy>.Enumerator enumerator = bonusesData.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BonusProxy item = enumerator3.Current;
+					Assets.Plugins.GameCode.Data.BonusProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(40, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -169,12 +166,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.BotLevelProxy> bossLevelsData = instance.BossLevelsData;
 		if (bossLevelsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.BotLevelProxy> list4 = bossLevelsData;
-			using (List<Assets.Plugins.GameCode.Data.BotLevelProxy>.Enumerator enumerator4 = list4.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.BotLevelProxy>.Enumerator enumerator = bossLevelsData.GetEnumerator())
 			{
-				while (enumerator4.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BotLevelProxy item = enumerator4.Current;
+					Assets.Plugins.GameCode.Data.BotLevelProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(50, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -185,12 +181,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.BotLevelProxy> botLevelsData = instance.BotLevelsData;
 		if (botLevelsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.BotLevelProxy> list5 = botLevelsData;
-			using (List<Assets.Plugins.GameCode.Data.BotLevelProxy>.Enumerator enumerator5 = list5.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.BotLevelProxy>.Enumerator enumerator = botLevelsData.GetEnumerator())
 			{
-				while (enumerator5.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BotLevelProxy item = enumerator5.Current;
+					Assets.Plugins.GameCode.Data.BotLevelProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(60, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -201,12 +196,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.BotInfoProxy> bots = instance.Bots;
 		if (bots != null)
 		{
-			List<Assets.Plugins.GameCode.Data.BotInfoProxy> list6 = bots;
-			using (List<Assets.Plugins.GameCode.Data.BotInfoProxy>.Enumerator enumerator6 = list6.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.BotInfoProxy>.Enumerator enumerator = bots.GetEnumerator())
 			{
-				while (enumerator6.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.BotInfoProxy item = enumerator6.Current;
+					Assets.Plugins.GameCode.Data.BotInfoProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(70, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -217,12 +211,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.ChestProxy> chestsData = instance.ChestsData;
 		if (chestsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.ChestProxy> list7 = chestsData;
-			using (List<Assets.Plugins.GameCode.Data.ChestProxy>.Enumerator enumerator7 = list7.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.ChestProxy>.Enumerator enumerator = chestsData.GetEnumerator())
 			{
-				while (enumerator7.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ChestProxy item = enumerator7.Current;
+					Assets.Plugins.GameCode.Data.ChestProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(80, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -233,12 +226,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.ServerColor> colorsData = instance.ColorsData;
 		if (colorsData != null)
 		{
-			List<ServerData.ServerColor> list8 = colorsData;
-			using (List<ServerData.ServerColor>.Enumerator enumerator8 = list8.GetEnumerator())
+			using (List<ServerData.ServerColor>.Enumerator enumerator = colorsData.GetEnumerator())
 			{
-				while (enumerator8.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.ServerColor item = enumerator8.Current;
+					ServerData.ServerColor item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(90, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -249,12 +241,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.ConditionProxy> conditionsData = instance.ConditionsData;
 		if (conditionsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.ConditionProxy> list9 = conditionsData;
-			using (List<Assets.Plugins.GameCode.Data.ConditionProxy>.Enumerator enumerator9 = list9.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.ConditionProxy>.Enumerator enumerator = conditionsData.GetEnumerator())
 			{
-				while (enumerator9.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ConditionProxy item = enumerator9.Current;
+					Assets.Plugins.GameCode.Data.ConditionProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(100, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -265,12 +256,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.StorylineDialogProxy> storylineDialogsData = instance.StorylineDialogsData;
 		if (storylineDialogsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.StorylineDialogProxy> list10 = storylineDialogsData;
-			using (List<Assets.Plugins.GameCode.Data.StorylineDialogProxy>.Enumerator enumerator10 = list10.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.StorylineDialogProxy>.Enumerator enumerator = storylineDialogsData.GetEnumerator())
 			{
-				while (enumerator10.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.StorylineDialogProxy item = enumerator10.Current;
+					Assets.Plugins.GameCode.Data.StorylineDialogProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(110, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -281,12 +271,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.Fatality> fatalitiesData = instance.FatalitiesData;
 		if (fatalitiesData != null)
 		{
-			List<ServerData.Fatality> list11 = fatalitiesData;
-			using (List<ServerData.Fatality>.Enumerator enumerator11 = list11.GetEnumerator())
+			using (List<ServerData.Fatality>.Enumerator enumerator = fatalitiesData.GetEnumerator())
 			{
-				while (enumerator11.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.Fatality item = enumerator11.Current;
+					ServerData.Fatality item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(120, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -300,12 +289,11 @@ typeof(ServerData.Skill.TypeE)
 		Dictionary<string, ServerData.HintData> hintsData = instance.HintsData;
 		if (hintsData != null)
 		{
-			Dictionary<string, ServerData.HintData> dictionary = hintsData;
-			using (Dictionary<string, ServerData.HintData>.Enumerator enumerator12 = dictionary.GetEnumerator())
+			using (Dictionary<string, ServerData.HintData>.Enumerator enumerator = hintsData.GetEnumerator())
 			{
-				while (enumerator12.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					KeyValuePair<string, ServerData.HintData> item = enumerator12.Current;
+					KeyValuePair<string, ServerData.HintData> item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(130, WireType.String, writer);
 					// Passing null to StartSubItem skips the reference-tracking check that object
 					// items get. This fits here because the dictionary entry is a KeyValuePair
@@ -319,12 +307,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.ItemProxy> itemsData = instance.ItemsData;
 		if (itemsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.ItemProxy> list12 = itemsData;
-			using (List<Assets.Plugins.GameCode.Data.ItemProxy>.Enumerator enumerator13 = list12.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.ItemProxy>.Enumerator enumerator = itemsData.GetEnumerator())
 			{
-				while (enumerator13.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ItemProxy item = enumerator13.Current;
+					Assets.Plugins.GameCode.Data.ItemProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(140, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -335,12 +322,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.LevelData> levelsData = instance.LevelsData;
 		if (levelsData != null)
 		{
-			List<ServerData.LevelData> list13 = levelsData;
-			using (List<ServerData.LevelData>.Enumerator enumerator14 = list13.GetEnumerator())
+			using (List<ServerData.LevelData>.Enumerator enumerator = levelsData.GetEnumerator())
 			{
-				while (enumerator14.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.LevelData item = enumerator14.Current;
+					ServerData.LevelData item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(150, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -353,12 +339,11 @@ typeof(ServerData.Skill.TypeE)
 		List<string> loadingTipsData = instance.LoadingTipsData;
 		if (loadingTipsData != null)
 		{
-			List<string> list14 = loadingTipsData;
-			using (List<string>.Enumerator enumerator15 = list14.GetEnumerator())
+			using (List<string>.Enumerator enumerator = loadingTipsData.GetEnumerator())
 			{
-				while (enumerator15.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					string item = enumerator15.Current;
+					string item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(160, WireType.String, writer);
 					ProtoWriter.WriteString(item, writer);
 				}
@@ -367,12 +352,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.LocationProxy> locationsData = instance.LocationsData;
 		if (locationsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.LocationProxy> list15 = locationsData;
-			using (List<Assets.Plugins.GameCode.Data.LocationProxy>.Enumerator enumerator16 = list15.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.LocationProxy>.Enumerator enumerator = locationsData.GetEnumerator())
 			{
-				while (enumerator16.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.LocationProxy item = enumerator16.Current;
+					Assets.Plugins.GameCode.Data.LocationProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(170, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -385,12 +369,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.MoneyType> moneyTypesData = instance.MoneyTypesData;
 		if (moneyTypesData != null)
 		{
-			List<ServerData.MoneyType> list16 = moneyTypesData;
-			using (List<ServerData.MoneyType>.Enumerator enumerator17 = list16.GetEnumerator())
+			using (List<ServerData.MoneyType>.Enumerator enumerator = moneyTypesData.GetEnumerator())
 			{
-				while (enumerator17.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.MoneyType item = enumerator17.Current;
+					ServerData.MoneyType item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(180, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -401,12 +384,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.Npc> npcsData = instance.NpcsData;
 		if (npcsData != null)
 		{
-			List<ServerData.Npc> list17 = npcsData;
-			using (List<ServerData.Npc>.Enumerator enumerator18 = list17.GetEnumerator())
+			using (List<ServerData.Npc>.Enumerator enumerator = npcsData.GetEnumerator())
 			{
-				while (enumerator18.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.Npc item = enumerator18.Current;
+					ServerData.Npc item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(190, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -417,12 +399,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.PersDataProxy> persDataData = instance.PersDataData;
 		if (persDataData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.PersDataProxy> list18 = persDataData;
-			using (List<Assets.Plugins.GameCode.Data.PersDataProxy>.Enumerator enumerator19 = list18.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.PersDataProxy>.Enumerator enumerator = persDataData.GetEnumerator())
 			{
-				while (enumerator19.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.PersDataProxy item = enumerator19.Current;
+					Assets.Plugins.GameCode.Data.PersDataProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(200, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -435,12 +416,11 @@ typeof(ServerData.Skill.TypeE)
 		Dictionary<string, string> phrasesData = instance.PhrasesData;
 		if (phrasesData != null)
 		{
-			Dictionary<string, string> dictionary2 = phrasesData;
-			using (Dictionary<string, string>.Enumerator enumerator20 = dictionary2.GetEnumerator())
+			using (Dictionary<string, string>.Enumerator enumerator = phrasesData.GetEnumerator())
 			{
-				while (enumerator20.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					KeyValuePair<string, string> item = enumerator20.Current;
+					KeyValuePair<string, string> item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(210, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
 					Write(item, writer);
@@ -459,12 +439,11 @@ typeof(ServerData.Skill.TypeE)
 		Dictionary<string, ServerData.Skill> skillsData = instance.SkillsData;
 		if (skillsData != null)
 		{
-			Dictionary<string, ServerData.Skill> dictionary3 = skillsData;
-			using (Dictionary<string, ServerData.Skill>.Enumerator enumerator21 = dictionary3.GetEnumerator())
+			using (Dictionary<string, ServerData.Skill>.Enumerator enumerator = skillsData.GetEnumerator())
 			{
-				while (enumerator21.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					KeyValuePair<string, ServerData.Skill> item = enumerator21.Current;
+					KeyValuePair<string, ServerData.Skill> item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(230, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
 					Write(item, writer);
@@ -477,12 +456,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.Slot> slotsData = instance.SlotsData;
 		if (slotsData != null)
 		{
-			List<ServerData.Slot> list19 = slotsData;
-			using (List<ServerData.Slot>.Enumerator enumerator22 = list19.GetEnumerator())
+			using (List<ServerData.Slot>.Enumerator enumerator = slotsData.GetEnumerator())
 			{
-				while (enumerator22.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.Slot item = enumerator22.Current;
+					ServerData.Slot item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(240, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -493,12 +471,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.SpellProxy> spellsData = instance.SpellsData;
 		if (spellsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.SpellProxy> list20 = spellsData;
-			using (List<Assets.Plugins.GameCode.Data.SpellProxy>.Enumerator enumerator23 = list20.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.SpellProxy>.Enumerator enumerator = spellsData.GetEnumerator())
 			{
-				while (enumerator23.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.SpellProxy item = enumerator23.Current;
+					Assets.Plugins.GameCode.Data.SpellProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(250, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -509,12 +486,11 @@ typeof(ServerData.Skill.TypeE)
 		List<Assets.Plugins.GameCode.Data.ShopGoodProxy> shopGoodsData = instance.ShopGoodsData;
 		if (shopGoodsData != null)
 		{
-			List<Assets.Plugins.GameCode.Data.ShopGoodProxy> list21 = shopGoodsData;
-			using (List<Assets.Plugins.GameCode.Data.ShopGoodProxy>.Enumerator enumerator24 = list21.GetEnumerator())
+			using (List<Assets.Plugins.GameCode.Data.ShopGoodProxy>.Enumerator enumerator = shopGoodsData.GetEnumerator())
 			{
-				while (enumerator24.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					Assets.Plugins.GameCode.Data.ShopGoodProxy item = enumerator24.Current;
+					Assets.Plugins.GameCode.Data.ShopGoodProxy item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(260, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -525,12 +501,11 @@ typeof(ServerData.Skill.TypeE)
 		List<ServerData.Subtitle> subtitlesData = instance.SubtitlesData;
 		if (subtitlesData != null)
 		{
-			List<ServerData.Subtitle> list22 = subtitlesData;
-			using (List<ServerData.Subtitle>.Enumerator enumerator25 = list22.GetEnumerator())
+			using (List<ServerData.Subtitle>.Enumerator enumerator = subtitlesData.GetEnumerator())
 			{
-				while (enumerator25.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ServerData.Subtitle item = enumerator25.Current;
+					ServerData.Subtitle item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(270, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
