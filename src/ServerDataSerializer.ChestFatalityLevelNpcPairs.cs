@@ -127,9 +127,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
                     // The current Bonus is handed to the nested Read, so an incoming sub-message
                     // merges into the existing object instead of replacing it.
                     var oldVal = obj.Bonus;
-                    SubItemToken token0 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     var newVal = Read(oldVal, reader);
-                    ProtoReader.EndSubItem(token0, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     // The nested Read never returns null, so Bonus is always set here, to the
                     // merged or the newly created object.
                     if(newVal != null) obj.Bonus = newVal;
@@ -317,14 +317,14 @@ public sealed partial class ServerDataSerializer : TypeModel {
         /// </summary>
         private static void Write(global::ProtoBuf.KeyValuePairSurrogate<global::System.String, global::ServerData.HintData> obj, ProtoWriter writer)
         {
-            /* use accessor */ global::System.String str;
+            global::System.String str;
             if( (str = obj.Key) != null)
             {
                             ProtoWriter.WriteFieldHeader(
                     1, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(str, writer);
             }
-             /* use accessor */ global::ServerData.HintData val;
+             global::ServerData.HintData val;
 
              val = obj.Value;
 
@@ -348,15 +348,15 @@ public sealed partial class ServerDataSerializer : TypeModel {
             {
                 switch(tag)
                 {
-                    case 1: {/* use accessor */ var newVal = reader.ReadString();
+                    case 1: { var newVal = reader.ReadString();
                      if(newVal != null) obj.Key = newVal;
                     } break;
                     // The current value is passed in so the nested read merges into it.
-                    case 2: { /* use accessor */ var val = obj.Value;
+                    case 2: { var val = obj.Value;
                     SubItemToken valueToken = ProtoReader.StartSubItem(reader);
                     val = Read(val, reader);
                     ProtoReader.EndSubItem(valueToken, reader);
-                    /* use accessor */ obj.Value = val;} break;
+                    obj.Value = val;} break;
                     default: reader.SkipField(); break;
                 }
             }
@@ -625,7 +625,7 @@ public sealed partial class ServerDataSerializer : TypeModel {
         /// </summary>
         private static void Write(global::ProtoBuf.KeyValuePairSurrogate<global::System.String, global::System.String> obj, ProtoWriter writer)
         {
-            /* use accessor */ global::System.String str;
+            global::System.String str;
             if( (str = obj.Key) != null)
             {
                             ProtoWriter.WriteFieldHeader(
@@ -649,10 +649,10 @@ public sealed partial class ServerDataSerializer : TypeModel {
             {
                 switch(tag)
                 {
-                    case 1: {/* use accessor */ var newVal = reader.ReadString();
+                    case 1: { var newVal = reader.ReadString();
                      if(newVal != null) obj.Key = newVal;
                     } break;
-                    case 2: {/* use accessor */ var newVal = reader.ReadString();
+                    case 2: { var newVal = reader.ReadString();
                      if(newVal != null) obj.Value = newVal;
                     } break;
                     default: reader.SkipField(); break;
@@ -711,14 +711,14 @@ public sealed partial class ServerDataSerializer : TypeModel {
         /// </summary>
         private static void Write(global::ProtoBuf.KeyValuePairSurrogate<global::System.String, global::ServerData.Skill> obj, ProtoWriter writer)
         {
-            /* use accessor */ global::System.String str;
+            global::System.String str;
             if( (str = obj.Key) != null)
             {
                             ProtoWriter.WriteFieldHeader(
                     1, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(str, writer);
             }
-             /* use accessor */ global::ServerData.Skill val;
+             global::ServerData.Skill val;
                // A null Skill omits field 2 completely, so after a round trip the pair keeps
                // whatever value the receiving side already had.
                if( (val = obj.Value) !=  null )
@@ -737,10 +737,10 @@ public sealed partial class ServerDataSerializer : TypeModel {
             {
                 switch(tag)
                 {
-                    case 1: {/* use accessor */ var newVal = reader.ReadString();
+                    case 1: { var newVal = reader.ReadString();
                      if(newVal != null) obj.Key = newVal;
                     } break;
-                    case 2: { /* use accessor */ var val = obj.Value;
+                    case 2: { var val = obj.Value;
                     SubItemToken valueToken = ProtoReader.StartSubItem(reader);
                     val = Read(val, reader);
                     ProtoReader.EndSubItem(valueToken, reader);
@@ -826,7 +826,7 @@ public sealed partial class ServerDataSerializer : TypeModel {
                     2, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(str, writer);
             }
-            var val = /* use accessor */ obj.SlotId;
+            var val = obj.SlotId;
 
             // The enum's default member is skipped like a zero integer; the reader must treat a
             // missing field 3 as that default.

@@ -16,11 +16,11 @@ public sealed partial class ServerDataSerializer : TypeModel
     // fails instead of writing a partial record.
     if ((object) ((object) obj).GetType() != (object) typeof (LocationProxy))
       TypeModel.ThrowUnexpectedSubtype(typeof (LocationProxy), ((object) obj).GetType());
-    int id1 = obj.Id;
-    if (id1 != 0)
+    int id = obj.Id;
+    if (id != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(id1, writer);
+      ProtoWriter.WriteInt32(id, writer);
     }
     int mapId = obj.MapId;
     if (mapId != 0)
@@ -290,8 +290,8 @@ public sealed partial class ServerDataSerializer : TypeModel
     if (caveLocationCoord == null)
       return;
     ProtoWriter.WriteFieldHeader(36, WireType.String, writer);
-    SubItemToken token1 = ProtoWriter.StartSubItem((object) caveLocationCoord, writer);
+    SubItemToken caveLocationCoordToken = ProtoWriter.StartSubItem((object) caveLocationCoord, writer);
     ServerDataSerializer.Write(caveLocationCoord, writer);
-    ProtoWriter.EndSubItem(token1, writer);
+    ProtoWriter.EndSubItem(caveLocationCoordToken, writer);
   }
 }

@@ -96,9 +96,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 		MoneyType bonusType = instance.BonusType;
 		if (bonusType != null) {
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			SubItemToken token2 = ProtoWriter.StartSubItem(bonusType, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(bonusType, dest);
 			ServerDataSerializer.Write(bonusType, dest);
-			ProtoWriter.EndSubItem(token2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		int bonus = instance.Bonus;
 		if (bonus != 0) {
@@ -487,9 +487,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 		Assets.Plugins.GameCode.Data.BonusProxy lossBonus = instance.LossBonus;
 		if (lossBonus != null) {
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-			SubItemToken token2 = ProtoWriter.StartSubItem(lossBonus, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(lossBonus, dest);
 			ServerDataSerializer.Write(lossBonus, dest);
-			ProtoWriter.EndSubItem(token2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		ServerData.SkillInfo[] array = instance.Skills;
 		if (array != null) {
@@ -501,9 +501,9 @@ public sealed partial class ServerDataSerializer : TypeModel {
 				// For example, [a, null, b] reads back as [a, b].
 				if (skillInfo != null) {
 					ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-					SubItemToken token3 = ProtoWriter.StartSubItem(skillInfo, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(skillInfo, dest);
 					ServerDataSerializer.Write(skillInfo, dest);
-					ProtoWriter.EndSubItem(token3, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
