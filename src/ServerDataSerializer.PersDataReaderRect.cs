@@ -78,16 +78,15 @@ public sealed partial class ServerDataSerializer : TypeModel
                                       instance = new PersDataProxy();
                                       ProtoReader.NoteObject((object) instance, source);
                                     }
-                                    PersDataProxy persDataProxy1 = instance;
                                     // Bonus is merged into its current object when one exists. The
                                     // property is overwritten only if the nested read returns
                                     // non-null.
-                                    ItemProxy itemProxy = persDataProxy1.Bonus;
+                                    ItemProxy bonus = instance.Bonus;
                                     SubItemToken token = ProtoReader.StartSubItem(source);
-                                    ItemProxy instance1 = Read(itemProxy, source);
+                                    ItemProxy readBonus = Read(bonus, source);
                                     ProtoReader.EndSubItem(token, source);
-                                    if (instance1 != null)
-                                      persDataProxy1.Bonus = instance1;
+                                    if (readBonus != null)
+                                      instance.Bonus = readBonus;
                                   }
                                 }
                                 else
@@ -97,14 +96,13 @@ public sealed partial class ServerDataSerializer : TypeModel
                                     instance = new PersDataProxy();
                                     ProtoReader.NoteObject((object) instance, source);
                                   }
-                                  PersDataProxy persDataProxy1 = instance;
                                   // StartSpell follows the same merge-then-assign rule as Bonus.
-                                  SpellProxy spellProxy1 = persDataProxy1.StartSpell;
+                                  SpellProxy startSpell = instance.StartSpell;
                                   SubItemToken token = ProtoReader.StartSubItem(source);
-                                  SpellProxy instance1 = Read(spellProxy1, source);
+                                  SpellProxy readStartSpell = Read(startSpell, source);
                                   ProtoReader.EndSubItem(token, source);
-                                  if (instance1 != null)
-                                    persDataProxy1.StartSpell = instance1;
+                                  if (readStartSpell != null)
+                                    instance.StartSpell = readStartSpell;
                                 }
                               }
                               else
@@ -114,12 +112,11 @@ public sealed partial class ServerDataSerializer : TypeModel
                                   instance = new PersDataProxy();
                                   ProtoReader.NoteObject((object) instance, source);
                                 }
-                                PersDataProxy persDataProxy1 = instance;
                                 // A null string leaves the previous value untouched. An empty
                                 // string does overwrite it.
                                 string str = source.ReadString();
                                 if (str != null)
-                                  persDataProxy1.SelectHair = str;
+                                  instance.SelectHair = str;
                               }
                             }
                             else
@@ -129,10 +126,9 @@ public sealed partial class ServerDataSerializer : TypeModel
                                 instance = new PersDataProxy();
                                 ProtoReader.NoteObject((object) instance, source);
                               }
-                              PersDataProxy persDataProxy1 = instance;
                               string str = source.ReadString();
                               if (str != null)
-                                persDataProxy1.SelectWeapon = str;
+                                instance.SelectWeapon = str;
                             }
                           }
                           else
@@ -142,10 +138,9 @@ public sealed partial class ServerDataSerializer : TypeModel
                               instance = new PersDataProxy();
                               ProtoReader.NoteObject((object) instance, source);
                             }
-                            PersDataProxy persDataProxy1 = instance;
                             string str = source.ReadString();
                             if (str != null)
-                              persDataProxy1.SelectSet = str;
+                              instance.SelectSet = str;
                           }
                         }
                         else
@@ -155,11 +150,10 @@ public sealed partial class ServerDataSerializer : TypeModel
                             instance = new PersDataProxy();
                             ProtoReader.NoteObject((object) instance, source);
                           }
-                          PersDataProxy persDataProxy1 = instance;
                           // Skills are appended, not replaced. If the profile already holds 2
                           // skills and the stream carries 3 entries for field 9, the result is a
                           // new array of 5, with the old entries first.
-                          SkillInfo[] skills = persDataProxy1.Skills;
+                          SkillInfo[] skills = instance.Skills;
                           List<SkillInfo> skillInfoList = new List<SkillInfo>();
                           int fieldNumber = source.FieldNumber;
                           // Repeated field: each entry is its own length-delimited sub-message.
@@ -186,7 +180,7 @@ public sealed partial class ServerDataSerializer : TypeModel
                           // The new array is never null, so Skills is always reassigned, even when
                           // no old skills existed.
                           if (array != null)
-                            persDataProxy1.Skills = array;
+                            instance.Skills = array;
                         }
                       }
                       else
@@ -196,32 +190,30 @@ public sealed partial class ServerDataSerializer : TypeModel
                           instance = new PersDataProxy();
                           ProtoReader.NoteObject((object) instance, source);
                         }
-                        PersDataProxy persDataProxy1 = instance;
                         // Money entries are added to the existing dictionary when there is one. A
                         // new dictionary is made only when Money is null.
-                        Dictionary<MoneyType, int> dictionary1 = persDataProxy1.Money;
-                        Dictionary<MoneyType, int> dictionary2 = dictionary1;
-                        if (dictionary1 == null)
-                          dictionary1 = new Dictionary<MoneyType, int>();
+                        Dictionary<MoneyType, int> money = instance.Money;
+                        Dictionary<MoneyType, int> originalMoney = money;
+                        if (money == null)
+                          money = new Dictionary<MoneyType, int>();
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                          Dictionary<MoneyType, int> dictionary3 = dictionary1;
-                          KeyValuePair<MoneyType, int> keyValuePair = new KeyValuePair<MoneyType, int>();
+                          KeyValuePair<MoneyType, int> defaultPair = new KeyValuePair<MoneyType, int>();
                           SubItemToken token = ProtoReader.StartSubItem(source);
-                          KeyValuePair<MoneyType, int> keyValuePair1 = Read(keyValuePair, source);
+                          KeyValuePair<MoneyType, int> pair = Read(defaultPair, source);
                           ProtoReader.EndSubItem(token, source);
                           // Dictionary.Add throws on a key that is already present. A duplicate
                           // currency in the stream, or one already in a reused dictionary, aborts
                           // the whole read.
-                          dictionary3.Add(keyValuePair1.Key, keyValuePair1.Value);
+                          money.Add(pair.Key, pair.Value);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         // The property is reassigned only when a new dictionary was created. An
                         // existing one was already changed in place.
-                        Dictionary<MoneyType, int> instance1 = dictionary2 == dictionary1 ? (Dictionary<MoneyType, int>) null : dictionary1;
-                        if (instance1 != null)
-                          persDataProxy1.Money = instance1;
+                        Dictionary<MoneyType, int> newMoney = originalMoney == money ? null : money;
+                        if (newMoney != null)
+                          instance.Money = newMoney;
                       }
                     }
                     else
@@ -231,10 +223,9 @@ public sealed partial class ServerDataSerializer : TypeModel
                         instance = new PersDataProxy();
                         ProtoReader.NoteObject((object) instance, source);
                       }
-                      PersDataProxy persDataProxy1 = instance;
                       string str = source.ReadString();
                       if (str != null)
-                        persDataProxy1.Cloth = str;
+                        instance.Cloth = str;
                     }
                   }
                   else
@@ -244,8 +235,7 @@ public sealed partial class ServerDataSerializer : TypeModel
                       instance = new PersDataProxy();
                       ProtoReader.NoteObject((object) instance, source);
                     }
-                    PersDataProxy persDataProxy1 = instance;
-                    persDataProxy1.Sex = source.ReadInt32();
+                    instance.Sex = source.ReadInt32();
                   }
                 }
                 else
@@ -255,8 +245,7 @@ public sealed partial class ServerDataSerializer : TypeModel
                     instance = new PersDataProxy();
                     ProtoReader.NoteObject((object) instance, source);
                   }
-                  PersDataProxy persDataProxy1 = instance;
-                  persDataProxy1.Class = source.ReadInt32();
+                  instance.Class = source.ReadInt32();
                 }
               }
               else
@@ -266,10 +255,9 @@ public sealed partial class ServerDataSerializer : TypeModel
                   instance = new PersDataProxy();
                   ProtoReader.NoteObject((object) instance, source);
                 }
-                PersDataProxy persDataProxy1 = instance;
                 string str = source.ReadString();
                 if (str != null)
-                  persDataProxy1.Feature = str;
+                  instance.Feature = str;
               }
             }
             else
@@ -279,10 +267,9 @@ public sealed partial class ServerDataSerializer : TypeModel
                 instance = new PersDataProxy();
                 ProtoReader.NoteObject((object) instance, source);
               }
-              PersDataProxy persDataProxy1 = instance;
               string str = source.ReadString();
               if (str != null)
-                persDataProxy1.Description = str;
+                instance.Description = str;
             }
           }
           else
@@ -292,10 +279,9 @@ public sealed partial class ServerDataSerializer : TypeModel
               instance = new PersDataProxy();
               ProtoReader.NoteObject((object) instance, source);
             }
-            PersDataProxy persDataProxy1 = instance;
             string str = source.ReadString();
             if (str != null)
-              persDataProxy1.Title = str;
+              instance.Title = str;
           }
         }
         else
@@ -305,8 +291,7 @@ public sealed partial class ServerDataSerializer : TypeModel
             instance = new PersDataProxy();
             ProtoReader.NoteObject((object) instance, source);
           }
-          PersDataProxy persDataProxy1 = instance;
-          persDataProxy1.Id = source.ReadInt32();
+          instance.Id = source.ReadInt32();
         }
       }
       // An empty message with no instance passed in still returns a new, registered default
@@ -329,33 +314,33 @@ public sealed partial class ServerDataSerializer : TypeModel
       // lost silently.
       if (((object) item).GetType() != typeof (RectProxy))
         TypeModel.ThrowUnexpectedSubtype(typeof (RectProxy), ((object) item).GetType());
-      float num1 = item.X;
+      float x = item.X;
       // Zero is not written. On read, a missing field leaves the property at whatever the target
       // holds, so a zero coordinate round-trips as zero only into a fresh or zeroed RectProxy.
       // -0.0 compares equal to 0.0 and is also skipped. NaN is not equal to 0.0, so it is written.
-      if ((double) num1 != 0.0)
+      if ((double) x != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(num1, dest);
+        ProtoWriter.WriteSingle(x, dest);
       }
-      float num2 = item.Y;
-      if ((double) num2 != 0.0)
+      float y = item.Y;
+      if ((double) y != 0.0)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(num2, dest);
+        ProtoWriter.WriteSingle(y, dest);
       }
-      float num3 = item.W;
-      if ((double) num3 != 0.0)
+      float w = item.W;
+      if ((double) w != 0.0)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(num3, dest);
+        ProtoWriter.WriteSingle(w, dest);
       }
-      float num4 = item.H;
+      float h = item.H;
       // Same zero rule for H, written as an early return because it is the last field.
-      if ((double) num4 == 0.0)
+      if ((double) h == 0.0)
         return;
       ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
-      ProtoWriter.WriteSingle(num4, dest);
+      ProtoWriter.WriteSingle(h, dest);
     }
 
     /// <summary>
