@@ -13,64 +13,64 @@ public sealed partial class ServerDataSerializer : TypeModel
     Type type = instance.GetType();
     if (type != typeof (ShopGoodProxy))
       TypeModel.ThrowUnexpectedSubtype(typeof (ShopGoodProxy), type);
-    int num1 = instance.Id;
+    int id = instance.Id;
     // Zero is the default and is omitted, so a reader sees an absent field and a stored 0 the same
     // way; Id 0 cannot be told apart from an unset Id.
-    if (num1 != 0)
+    if (id != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(id, writer);
     }
-    ItemProxy instance1 = instance.Item;
-    if (instance1 != null)
+    ItemProxy item = instance.Item;
+    if (item != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
       // The nested item is length-prefixed: StartSubItem reserves the length and EndSubItem
       // back-fills it once the item's bytes are known.
-      SubItemToken token = ProtoWriter.StartSubItem((object) instance1, writer);
-      ServerDataSerializer.Write(instance1, writer);
+      SubItemToken token = ProtoWriter.StartSubItem((object) item, writer);
+      ServerDataSerializer.Write(item, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    int num2 = instance.Probability;
-    if (num2 != 0)
+    int probability = instance.Probability;
+    if (probability != 0)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num2, writer);
+      ProtoWriter.WriteInt32(probability, writer);
     }
-    int num3 = instance.LevelMin;
-    if (num3 != 0)
+    int levelMin = instance.LevelMin;
+    if (levelMin != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num3, writer);
+      ProtoWriter.WriteInt32(levelMin, writer);
     }
-    int num4 = instance.LevelMax;
-    if (num4 != 0)
+    int levelMax = instance.LevelMax;
+    if (levelMax != 0)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num4, writer);
+      ProtoWriter.WriteInt32(levelMax, writer);
     }
-    int num5 = instance.Count;
-    if (num5 != 0)
+    int count = instance.Count;
+    if (count != 0)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num5, writer);
+      ProtoWriter.WriteInt32(count, writer);
     }
     // A false flag is never written, so a reader that defaults Relict to false gets the same value
     // back.
-    bool flag = instance.Relict;
-    if (flag)
+    bool relict = instance.Relict;
+    if (relict)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-      ProtoWriter.WriteBoolean(flag, writer);
+      ProtoWriter.WriteBoolean(relict, writer);
     }
     // Null and empty price tables both produce no bytes, so the reader cannot tell them apart; the
     // early return skips nothing else because Price is the last field.
-    Dictionary<ServerData.MoneyType, int> dictionary = instance.Price;
-    if (dictionary == null)
+    Dictionary<ServerData.MoneyType, int> price = instance.Price;
+    if (price == null)
       return;
     // Each price entry is its own field-8 record holding one key/value pair, so a table with two
     // currencies writes field 8 twice.
-    foreach (KeyValuePair<ServerData.MoneyType, int> keyValuePair in dictionary)
+    foreach (KeyValuePair<ServerData.MoneyType, int> keyValuePair in price)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
       // A null object is passed because a KeyValuePair is a struct and has no identity to track
@@ -237,42 +237,42 @@ public sealed partial class ServerDataSerializer : TypeModel
     Type type = instance.GetType();
     if (type != typeof (SpellProxy))
       TypeModel.ThrowUnexpectedSubtype(typeof (SpellProxy), type);
-    int num1 = instance.Id;
-    if (num1 != 0)
+    int id = instance.Id;
+    if (id != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(id, writer);
     }
-    string str1 = instance.Title;
-    if (str1 != null)
+    string title = instance.Title;
+    if (title != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str1, writer);
+      ProtoWriter.WriteString(title, writer);
     }
-    string str2 = instance.Description;
-    if (str2 != null)
+    string description = instance.Description;
+    if (description != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      ProtoWriter.WriteString(str2, writer);
+      ProtoWriter.WriteString(description, writer);
     }
-    int num2 = instance.Level;
-    if (num2 != 0)
+    int level = instance.Level;
+    if (level != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num2, writer);
+      ProtoWriter.WriteInt32(level, writer);
     }
-    string str3 = instance.SchoolName;
-    if (str3 != null)
+    string schoolName = instance.SchoolName;
+    if (schoolName != null)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-      ProtoWriter.WriteString(str3, writer);
+      ProtoWriter.WriteString(schoolName, writer);
     }
-    Dictionary<ServerData.MoneyType, int> dictionary = instance.Price;
+    Dictionary<ServerData.MoneyType, int> price = instance.Price;
     // Unlike the shop writer, this table is not the last field, so a null Price falls through to
     // the remaining fields instead of returning.
-    if (dictionary != null)
+    if (price != null)
     {
-      foreach (KeyValuePair<ServerData.MoneyType, int> keyValuePair in dictionary)
+      foreach (KeyValuePair<ServerData.MoneyType, int> keyValuePair in price)
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) null, writer);
@@ -280,54 +280,54 @@ public sealed partial class ServerDataSerializer : TypeModel
         ProtoWriter.EndSubItem(token, writer);
       }
     }
-    string str4 = instance.IconName;
-    if (str4 != null)
+    string iconName = instance.IconName;
+    if (iconName != null)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-      ProtoWriter.WriteString(str4, writer);
+      ProtoWriter.WriteString(iconName, writer);
     }
-    string str5 = instance.EffectName;
-    if (str5 != null)
+    string effectName = instance.EffectName;
+    if (effectName != null)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-      ProtoWriter.WriteString(str5, writer);
+      ProtoWriter.WriteString(effectName, writer);
     }
-    bool flag = instance.InMagicBook;
-    if (flag)
+    bool inMagicBook = instance.InMagicBook;
+    if (inMagicBook)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-      ProtoWriter.WriteBoolean(flag, writer);
+      ProtoWriter.WriteBoolean(inMagicBook, writer);
     }
-    string str6 = instance.UpdateId;
-    if (str6 != null)
+    string updateId = instance.UpdateId;
+    if (updateId != null)
     {
       ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-      ProtoWriter.WriteString(str6, writer);
+      ProtoWriter.WriteString(updateId, writer);
     }
-    float num3 = instance.PowerK;
+    float powerK = instance.PowerK;
     // A PowerK of exactly 0 (including negative zero, which compares equal) is omitted; NaN is
     // written because it compares unequal to zero.
-    if ((double) num3 != 0.0)
+    if ((double) powerK != 0.0)
     {
       // Floats use the Fixed32 wire type, always 4 bytes, matching WriteSingle.
       ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, writer);
-      ProtoWriter.WriteSingle(num3, writer);
+      ProtoWriter.WriteSingle(powerK, writer);
     }
-    SpellProxy spellProxy = instance.NextSpell;
-    if (spellProxy != null)
+    SpellProxy nextSpell = instance.NextSpell;
+    if (nextSpell != null)
     {
       ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
       // NextSpell is written recursively as a nested message; a chain of spells nests one level
       // per link, and a chain that loops back on itself would never end.
-      SubItemToken token = ProtoWriter.StartSubItem((object) spellProxy, writer);
-      ServerDataSerializer.Write(spellProxy, writer);
+      SubItemToken token = ProtoWriter.StartSubItem((object) nextSpell, writer);
+      ServerDataSerializer.Write(nextSpell, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    int num4 = instance.Points;
-    if (num4 == 0)
+    int points = instance.Points;
+    if (points == 0)
       return;
     ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(num4, writer);
+    ProtoWriter.WriteInt32(points, writer);
   }
 
   /// <summary>
@@ -540,35 +540,35 @@ public sealed partial class ServerDataSerializer : TypeModel
     Type type = instance.GetType();
     if (type != typeof (StorylineDialogProxy))
       TypeModel.ThrowUnexpectedSubtype(typeof (StorylineDialogProxy), type);
-    int num1 = instance.Id;
-    if (num1 != 0)
+    int id = instance.Id;
+    if (id != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(id, writer);
     }
-    string str = instance.Title;
-    if (str != null)
+    string title = instance.Title;
+    if (title != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(title, writer);
     }
-    int num2 = instance.LocationBot01;
-    if (num2 != 0)
+    int locationBot01 = instance.LocationBot01;
+    if (locationBot01 != 0)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num2, writer);
+      ProtoWriter.WriteInt32(locationBot01, writer);
     }
-    int num3 = instance.LocationBot02;
-    if (num3 != 0)
+    int locationBot02 = instance.LocationBot02;
+    if (locationBot02 != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num3, writer);
+      ProtoWriter.WriteInt32(locationBot02, writer);
     }
-    int num4 = instance.LocationBot03;
-    if (num4 != 0)
+    int locationBot03 = instance.LocationBot03;
+    if (locationBot03 != 0)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num4, writer);
+      ProtoWriter.WriteInt32(locationBot03, writer);
     }
     // Each phrase becomes its own field-6 record, keeping list order on the wire; two phrases
     // write field 6 twice.
@@ -702,17 +702,17 @@ public sealed partial class ServerDataSerializer : TypeModel
     Type type = instance.GetType();
     if (type != typeof (Vector2Proxy))
       TypeModel.ThrowUnexpectedSubtype(typeof (Vector2Proxy), type);
-    float num1 = instance.X;
-    if ((double) num1 != 0.0)
+    float x = instance.X;
+    if ((double) x != 0.0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-      ProtoWriter.WriteSingle(num1, writer);
+      ProtoWriter.WriteSingle(x, writer);
     }
-    float num2 = instance.Y;
-    if ((double) num2 == 0.0)
+    float y = instance.Y;
+    if ((double) y == 0.0)
       return;
     ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-    ProtoWriter.WriteSingle(num2, writer);
+    ProtoWriter.WriteSingle(y, writer);
   }
 
   /// <summary>
@@ -773,22 +773,22 @@ public sealed partial class ServerDataSerializer : TypeModel
     Type type = instance.GetType();
     if (type != typeof (Vector3Proxy))
       TypeModel.ThrowUnexpectedSubtype(typeof (Vector3Proxy), type);
-    float num1 = instance.X;
-    if ((double) num1 != 0.0)
+    float x = instance.X;
+    if ((double) x != 0.0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-      ProtoWriter.WriteSingle(num1, writer);
+      ProtoWriter.WriteSingle(x, writer);
     }
-    float num2 = instance.Y;
-    if ((double) num2 != 0.0)
+    float y = instance.Y;
+    if ((double) y != 0.0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-      ProtoWriter.WriteSingle(num2, writer);
+      ProtoWriter.WriteSingle(y, writer);
     }
-    float num3 = instance.Z;
-    if ((double) num3 == 0.0)
+    float z = instance.Z;
+    if ((double) z == 0.0)
       return;
     ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-    ProtoWriter.WriteSingle(num3, writer);
+    ProtoWriter.WriteSingle(z, writer);
   }
 }
